@@ -1,0 +1,16 @@
+using UnityEngine;
+
+public class click_bossmode : MonoBehaviour {
+	
+	void Start () {
+		
+	}
+	
+	void Update () {
+		
+	}
+	void OnClick()
+	{
+		stage_select.ss_state=3;
+	}
+}

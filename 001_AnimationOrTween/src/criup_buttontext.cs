@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public class criup_buttontext : MonoBehaviour {
+	
+public UILabel label;
+	// Use this for initialization
+	void Start () {
+	
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		label.text = "" + PlayerPrefs.GetInt("critical_lv") * PlayerPrefs.GetInt("critical_lv") * 70;	
+	}
+}

@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public class gem10 : MonoBehaviour {
+	void Start () {
+	
+	}
+	
+	void Update () {
+	
+	}
+		void OnClick()
+	{
+		IABAndroid.purchaseProduct ("gem10");	
+	}
+}

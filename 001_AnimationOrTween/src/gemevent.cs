@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public class gemevent : MonoBehaviour {
+	void Start () {
+		
+	}
+	
+	void Update () {
+		
+	}
+
+	void OnClick()
+	{
+	}
+}

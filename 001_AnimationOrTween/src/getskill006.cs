@@ -1,0 +1,17 @@
+using UnityEngine;
+
+public class getskill006 : MonoBehaviour {
+	int[] get_skill=new int[100];
+	// Use this for initialization
+	void Start () {
+		get_skill = PlayerPrefsPro.GetIntArray("skill_have");
+		get_skill[5]+=1;
+		PlayerPrefsPro.SetIntArray("skill_have", get_skill);
+		savescript.player_skill = PlayerPrefsPro.GetIntArray("skill_have");
+	}
+
+	// Update is called once per frame
+	void Update () {
+
+	}
+}

@@ -1,0 +1,20 @@
+using UnityEngine;
+
+public class lan1 : MonoBehaviour {
+
+	// Use this for initialization
+	void Start () {
+		 
+	}
+	
+	// Update is called once per frame
+	void Update () {
+	
+	}
+	
+	void OnClick()
+	{
+		PlayerPrefs.SetInt("language",0);
+	}
+
+}

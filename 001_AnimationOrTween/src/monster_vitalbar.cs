@@ -1,0 +1,37 @@
+using UnityEngine;
+
+public class monster_vitalbar : MonoBehaviour {
+
+	private UISlider silder;
+	private int hp_int;
+	public int hp_max;
+	private float hp_float;
+	private int health_int=100;
+	// Use this for initialization
+	void Start () {
+
+		silder =GetComponent<UISlider>();
+
+
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		if(hp_int>=0)
+		{
+			hp_float=1f/(float)hp_max;
+			health_int = (int)( hp_int*hp_float*100f);
+			silder.sliderValue =(float)health_int*0.01f;		
+		}
+		if(hp_int<0)
+		{
+			silder.sliderValue =0;
+		}
+		
+				
+	}
+	void hp_bar_show( int hp)
+	{
+		hp_int=hp;
+	}
+}

@@ -1,0 +1,16 @@
+using UnityEngine;
+
+public class powervar : MonoBehaviour {
+	
+UISlider silder;
+	// Use this for initialization
+	void Start () {
+	silder = GetComponent<UISlider>();
+	}
+	
+	// Update is called once per frame
+	void Update () {
+	
+		silder.sliderValue = PlayerPrefs.GetInt("at_damage") * 0.05f - 0.4f;
+	}
+}

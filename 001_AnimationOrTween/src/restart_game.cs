@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class restart_game : MonoBehaviour {
+
+
+	void OnClick()
+	{	
+		Application.LoadLevel("game");
+	}
+}

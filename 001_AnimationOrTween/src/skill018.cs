@@ -1,0 +1,38 @@
+using UnityEngine;
+
+public class skill018 : MonoBehaviour {
+	Vector3 scaleset;
+	int adddam;
+	public int skillnum;
+	public float Time_dur;
+	float time_cal;
+	public float rot;
+	GameObject thisob;
+	public int damage_attack;
+	void OnEnable(){
+		time_cal=0;
+	}
+	
+	void Start () {
+		thisob=gameObject;
+		time_cal=0;
+	}
+	
+	void Update () {
+		//회전
+		thisob.transform.RotateAround (Vector3.up, rot);
+		//일정 시간 후에 사라짐
+		time_cal+=Time.deltaTime;
+		if(time_cal>=Time_dur)
+		{
+			thisob.SetActive(false);   
+		}
+	}
+	
+	void OnTriggerEnter(Collider other)
+	{
+		if(other.tag=="monster")
+		{
+		}
+	}
+}

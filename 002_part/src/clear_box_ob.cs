@@ -1,0 +1,25 @@
+using UnityEngine; using System.Collections;
+
+[System.Serializable()]
+public class clear_box_ob : MonoBehaviour
+{
+   float clear_back_speed;
+   public float clear_back_uping_speed;
+   bool clear_r1;
+	public virtual void Start ()
+	{
+      clear_back_speed = 0;
+      clear_r1 = true;
+	}
+
+       public virtual void Update ()
+	{
+       System.Boolean  r1 = true;
+       if ((transform.position.y < 1) && (clear_r1 == r1) )
+       {
+          game.game_state=8;
+          clear_r1 = false;
+       }
+
+	}
+}

@@ -1,0 +1,51 @@
+using UnityEngine;
+
+public class m_b_000_bim : MonoBehaviour {
+
+	Vector3 aim_pos;
+	public float at_speed;
+	public int damage_attack;
+	Vector3 d;
+	GameObject thisob;
+
+	void Start () 
+	{
+		thisob = gameObject;
+	    d = (player.player_taget.transform.position-thisob.transform.position).normalized;
+	}
+	void Update () 
+	{
+	    if (game.game_state == 0 || game.game_state== 9)
+        {
+            var vec = rigidbody.velocity;
+            vec.z = -game.framespeed * at_speed;
+            rigidbody.velocity = vec;
+            var vec3 = rigidbody.velocity;
+            vec3.x = d.x * at_speed * game.framespeed;
+            rigidbody.velocity = vec3;
+           gameObject.transform.forward = -d;
+        }
+        else
+        {
+            var vec = 0;
+            var vec2 = rigidbody.velocity;
+            vec2.z = vec;
+            rigidbody.velocity = vec2;
+        }
+	    if (game.game_state == 1 || game.game_state == 7)
+	        Destroy(gameObject);
+	}
+    void OnTriggerEnter(Collider other)
+    {
+        if (other.tag == "player")
+            other.SendMessage("Damage",damage_attack);
+        if (other.gameObject.CompareTag("eraserbox"))
+            Destroy(gameObject);
+        if (other.gameObject.CompareTag("sword"))
+            Destroy(gameObject);
+    }
+    public void Damage(int a)
+    {
+      
+    }
+}

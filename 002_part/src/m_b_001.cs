@@ -1,0 +1,124 @@
+using UnityEngine;
+using System.Collections;
+
+public class m_b_001 : MonoBehaviour
+{
+    int case_monsterbird;
+    float exp_time;
+    bool fire_true;
+    bool toggleOn;
+    public Transform fire_bim1;
+    public int hp;
+    bool die;
+    public GameObject hp_bar;
+    
+    void Start()
+    {
+        case_monsterbird = 0;
+        exp_time = 0;
+        Vector3 eu = new Vector3(0, 180, 0);
+        Quaternion sr = transform.rotation;
+        sr.eulerAngles = eu;
+        transform.rotation = sr;
+        StartCoroutine(fire_bim());
+        fire_true = false;
+        toggleOn = false;
+        die = false;
+    }
+	
+	void Update ()
+    {
+        if (hp_bar.active == true)
+            hp_bar.SendMessage("hp_bar_show", hp);
+
+        if (game.game_state == 0)
+	    {
+            gameObject.transform.forward = player.player_taget.transform.position - gameObject.transform.position;
+	        if (case_monsterbird == 0)
+	        {
+	            if (transform.position.z > 12)
+	            {
+	                var vec = -10;
+	                var vec2 = rigidbody.velocity;
+	                vec2.z = vec;
+	                rigidbody.velocity = vec2;
+	            }
+	            else
+	            {
+	                var vec = 0;
+	                var vec2 = rigidbody.velocity;
+	                vec2.z = vec;
+	                rigidbody.velocity = vec2;
+	                case_monsterbird = 1;
+	            }
+	        }
+            else if (case_monsterbird == 1)
+            {
+                Vector3 vec = (player.player_ob.transform.position - gameObject.transform.position).normalized;
+                var vec2 = 20 * vec.x;
+                var vec3 = rigidbody.velocity;
+                vec3.x = vec2;
+                rigidbody.velocity = vec3;
+                exp_time = exp_time + Time.deltaTime;
+                if (exp_time > 1f)
+                {
+                    toggleOn = !toggleOn;
+                    exp_time = 0;
+                }
+                if (toggleOn == true)
+                    fire_true = true;
+                if (toggleOn != true)
+                    fire_true = false;
+            }
+        }
+        if (game.game_state == 1)
+        {
+            rigidbody.velocity = new Vector3(0, 0, 0);
+            animation.Play("Roar");
+        }
+        if (hp <= 0)
+        {
+            if (!die)
+            {
+                animation.Play("Roar");
+                die = true;
+                var v = 0;
+                var forv = rigidbody.velocity;
+                forv.x = v;
+                rigidbody.velocity = forv;
+                var v2 = 0;
+                var forv2 = rigidbody.velocity;
+                forv2.y = v2;
+                rigidbody.velocity = forv2;
+                var v3 = 0;
+                var forv3 = rigidbody.velocity;
+                forv3.z = v3;
+                rigidbody.velocity = forv3;
+            }
+            game.game_state = 7;
+        }
+    }
+    void OnTriggerEnter(Collider other)
+    {
+        if (other.gameObject.CompareTag("damage_10"))
+        {
+            hp_bar.active = true;
+            hp -= game.player_at_dam;
+        }
+    }
+    public IEnumerator fire_bim()
+    {
+        for (int i = 0; i < 2000; i++)
+        {
+            if (game.game_state == 0)
+                if (fire_true == true)
+                    Instantiate(fire_bim1, gameObject.transform.position + new Vector3(0, 1, 0), transform.rotation);
+            yield return new WaitForSeconds(1f);
+        }
+    }
+    public void Damage(int a)
+    {
+        hp -= a;
+        hp_bar.active = true;
+    }
+}
