@@ -1,0 +1,43 @@
+using StandIn;
+using UnityEngine;
+using Xunit;
+
+public class OptionsAndShopTests : GameTest
+{
+	// Job 25: clicks on the option buttons store the preferences; Option highlights the chosen ones.
+	[Fact]
+	public void OptionButtonsStoreThePreferencesAndOptionHighlightsThem()
+	{
+		Option option = null;
+		GameObject bgmOff = null, sensi2 = null, lan3 = null, high = null, toggle = null;
+		Engine.RegisterLevel("option", () =>
+		{
+			option = Engine.Make("option").AddComponent<Option>();
+			foreach (var f in typeof(Option).GetFields()) if (f.FieldType == typeof(GameObject)) f.SetValue(option, Sprite(f.Name));
+			bgmOff = Engine.Make("bgmoff", typeof(BgmOff));
+			sensi2 = Engine.Make("sensi2", typeof(Sensi_2));
+			lan3 = Engine.Make("lan3", typeof(lan3));
+			high = Engine.Make("high", typeof(Qulity_high));
+			toggle = Engine.Make("toggle", typeof(bgmoffbtn));
+		});
+		Engine.Load("option");
+		Frames(1);
+		Assert.Equal("b3", option.s_on.GetComponent<UISprite>().spriteName);
+
+		Click(bgmOff); Click(sensi2); Click(lan3); Click(high);
+		Frames(1);
+
+		Assert.Equal(1, PlayerPrefs.GetInt("soundonoff"));
+		Assert.Equal(2, PlayerPrefs.GetInt("sensi"));
+		Assert.Equal(2, PlayerPrefs.GetInt("language"));
+		Assert.Equal(2, PlayerPrefs.GetInt("qulity"));
+		Assert.Equal("b3", option.s_off.GetComponent<UISprite>().spriteName);
+		Assert.Equal("b2", option.s_on.GetComponent<UISprite>().spriteName);
+		Assert.Equal("b3", option.fs_2.GetComponent<UISprite>().spriteName);
+		Assert.Equal("b2", option.fs_0.GetComponent<UISprite>().spriteName);
+		Assert.Equal("b3", option.l_2.GetComponent<UISprite>().spriteName);
+
+		Click(toggle);
+		Assert.Equal(0, PlayerPrefs.GetInt("soundonoff"));
+	}
+}
