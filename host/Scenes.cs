@@ -48,7 +48,7 @@ public static class Scenes
 
 	static Transform Sprite(string name) { return Add<UISprite>(name).transform; }
 
-	static void Logo() { Add<logopage>("logo", l => l.time_set = 2f); }
+	static void Logo() { Add<logopage>("logo", l => { l.time_set = 2f; l.logo = new Texture(); }); }
 
 	static void Title()
 	{

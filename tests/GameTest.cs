@@ -10,16 +10,39 @@ using Xunit;
 // Each test starts from a new engine and a new game: the scripts' statics back to their first values.
 public abstract class GameTest
 {
+	// The scripts' statics as they stand before any test: all of them, their arrays copied.
+	static readonly FieldInfo[] statics = typeof(game).Assembly.GetTypes()
+		.Where(t => !t.IsGenericTypeDefinition)
+		.SelectMany(t => t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+		.Where(f => !f.IsLiteral && !f.IsInitOnly).ToArray();
+	static readonly object[] first = statics.Select(f => Copy(f.GetValue(null))).ToArray();
+
+	static object Copy(object value) { return value is Array a ? a.Clone() : value; }
+
 	protected GameTest()
 	{
 		Engine.Reset();
-		foreach (Type t in typeof(game).Assembly.GetTypes().Where(t => !t.IsGenericTypeDefinition))
-		{
-			foreach (FieldInfo f in t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
-				if (!f.IsLiteral && !f.IsInitOnly) f.SetValue(null, f.FieldType.IsValueType ? Activator.CreateInstance(f.FieldType) : null);
-			t.TypeInitializer?.Invoke(null, null);
-		}
+		for (int i = 0; i < statics.Length; i++) statics[i].SetValue(null, Copy(first[i]));
+		Scenes.Register();
 	}
+
+	// The title, as the game starts it: test1 makes a new save (or upgrades an old one).
+	protected static void Title()
+	{
+		Engine.Load("Main");
+		Frames(1);
+	}
+
+	// The lobby after the title, its scripts having run a frame.
+	protected static void Lobby()
+	{
+		Title();
+		Engine.Load("robby");
+		Frames(1);
+	}
+
+	protected static T Find<T>(string name) where T : class { return GameObject.Find(name).GetComponent<T>(); }
+	protected static string Text(string name) { return Find<UILabel>(name).text; }
 
 	protected static void Frames(int count, float seconds = 1f / 60f)
 	{

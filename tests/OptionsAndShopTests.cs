@@ -40,4 +40,23 @@ public class OptionsAndShopTests : GameTest
 		Click(toggle);
 		Assert.Equal(0, PlayerPrefs.GetInt("soundonoff"));
 	}
+
+	// Job 26: each gem button asks the store for its product; the billing stand-in answers unpaid.
+	[Fact]
+	public void GemButtonsAskTheStoreAndNothingIsGranted()
+	{
+		Title();
+		Engine.Load("shop");
+		Engine.Build(() =>
+		{
+			Scenes.Add<gem10>("gem10"); Scenes.Add<gem50>("gem50"); Scenes.Add<gem100>("gem100");
+			Scenes.Add<gem500>("gem500"); Scenes.Add<gem1000>("gem1000");
+		});
+		Frames(1);
+		foreach (string gem in new[] { "gem10", "gem50", "gem100", "gem500", "gem1000" }) Click(GameObject.Find(gem));
+		Frames(1);
+		Assert.Equal(new[] { "gem10", "gem50", "gem100", "gem500", "gem1000" }, IABAndroid.requests);
+		Assert.Equal(109.00932f, PlayerPrefs.GetFloat("gold"));
+		Assert.Equal(0, PlayerPrefs.GetInt("soul_stone"));
+	}
 }

@@ -49,7 +49,7 @@ public class Weaponmove : MonoBehaviour {
 				if(Random.Range(0, 101)<nomal_attack.cri_per1 ){
            			Instantiate(fx_cri, thisob.transform.position+(new Vector3(0, 1.1f, -1.5f)), Quaternion.identity);   //size&position adjust
 					if(other.gameObject.CompareTag("monster")){
-         				other.SendMessage("Damage", nomal_attack.dam1*criper);
+         				other.SendMessage("Damage", (int)(nomal_attack.dam1*criper));
 					}
        			}
 				
@@ -58,7 +58,7 @@ public class Weaponmove : MonoBehaviour {
 				if(Random.Range(0, 101)<nomal_attack.cri_per2 ){
            			Instantiate(fx_cri, thisob.transform.position+(new Vector3(0, 1.1f, -1.5f)), Quaternion.identity);   //size&position adjust
 					if(other.gameObject.CompareTag("monster")){
-         				other.SendMessage("Damage", nomal_attack.dam2*criper);
+         				other.SendMessage("Damage", (int)(nomal_attack.dam2*criper));
 					}
        			}
 				

@@ -13,7 +13,7 @@ public class exp_bar : MonoBehaviour {
 	void Start () {
 		silder = GetComponent<UISlider>();
 		
-		expnow = PlayerPrefs.GetInt("player_exp") - PlayerPrefs.GetInt("now_exp");
+		expnow = PlayerPrefsPro.GetIntArray("player_exp")[robby.player_character] - PlayerPrefs.GetInt("now_exp");
 		expmax =  PlayerPrefs.GetInt("set_exp");
 		
 

@@ -15,7 +15,7 @@ public class loadingscene : MonoBehaviour {
 	
 	// Use this for initialization
 	void Start () {
-	StartCoroutine("game");
+	StartCoroutine("StartLoad", "game");
 	
 	}
 	

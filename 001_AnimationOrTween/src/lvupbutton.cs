@@ -12,6 +12,8 @@ public class lvupbutton : MonoBehaviour {
 	}
 	
 	void OnClick(){
-	PlayerPrefs.SetInt("player_exp", PlayerPrefs.GetInt("player_exp") + 100);
+	int[] exp = PlayerPrefsPro.GetIntArray("player_exp");
+	exp[robby.player_character] += 100;
+	PlayerPrefsPro.SetIntArray("player_exp", exp);
 }
 }

@@ -11,6 +11,6 @@ UISlider silder;
 	// Update is called once per frame
 	void Update () {
 	
-		silder.sliderValue = PlayerPrefs.GetInt("at_damage") * 0.05f - 0.4f;
+		silder.sliderValue = PlayerPrefs.GetInt("at_damage_upgrade") * 0.05f - 0.4f;
 	}
 }
