@@ -41,6 +41,22 @@ public abstract class GameTest
 		Frames(1);
 	}
 
+	// Adds an object with this script to the running scene, its blank fields filled, and wakes it.
+	protected static T Add<T>(string name, Action<T> set = null) where T : Component
+	{
+		T script = null;
+		Engine.Build(() => script = Scenes.Add<T>(name, set));
+		return script;
+	}
+
+	// An object with a slider and the script that drives it from its own object.
+	protected static UISlider Bar<T>(string name) where T : Component
+	{
+		UISlider slider = null;
+		Engine.Build(() => { slider = Scenes.Add<UISlider>(name); Scenes.Add<T>(slider.gameObject); });
+		return slider;
+	}
+
 	protected static T Find<T>(string name) where T : class { return GameObject.Find(name).GetComponent<T>(); }
 	protected static string Text(string name) { return Find<UILabel>(name).text; }
 
