@@ -42,7 +42,7 @@ public static class Scenes
 	static GameObject[] Blanks(string name, int count)
 	{
 		var blanks = new GameObject[count];
-		for (int i = 0; i < count; i++) blanks[i] = new GameObject(name + i);
+		for (int i = 0; i < count; i++) { blanks[i] = new GameObject(name + i); blanks[i].SetActive(false); }
 		return blanks;
 	}
 
@@ -59,8 +59,8 @@ public static class Scenes
 	static void Lobby()
 	{
 		Add<robby>("robby", r => r.player_name = new GameObject("player_name").transform);
-		Add<RobbyCharacter>("characters", c => c.character = Blanks("character", 16));
 		Add<lv_text_robby>("lv");
+		Add<RobbyCharacter>("characters", c => c.character = Blanks("character", 16));
 		Add<start>("start", s => s.ef = Prefab("ef", "Untagged"));
 	}
 
@@ -84,25 +84,35 @@ public static class Scenes
 
 	static void Loading() { Add<loading>("loading"); }
 
-	public static GameObject Monster<T>(int hp) where T : MonoBehaviour
+	// A monster or boss prefab: its script, a body, an animation and an hp bar child; shots it fires carry m_b_000_bim.
+	public static GameObject Monster(Type script, int hp)
 	{
-		GameObject monster = new GameObject(typeof(T).Name) { tag = "monster" };
+		GameObject monster = new GameObject(script.Name) { tag = "monster" };
 		monster.AddComponent<Rigidbody>();
+		monster.AddComponent<Animation>();
 		GameObject bar = new GameObject("hp_bar");
 		bar.transform.parent = monster.transform;
 		bar.AddComponent<UISlider>();
 		Add<monster_vitalbar>(bar, v => v.hp_max = hp);
-		Add<T>(monster, m =>
+		Component m = monster.AddComponent(script);
+		foreach (var f in script.GetFields())
 		{
-			typeof(T).GetField("hp").SetValue(m, hp);
-			var speed = typeof(T).GetField("speed_ob");
-			if (speed != null) speed.SetValue(m, 1f);
-			var gold = typeof(T).GetField("ob_gold");
-			if (gold != null) gold.SetValue(m, Prefab("gold", "gold10", typeof(coin)));
-			var bar_field = typeof(T).GetField("hp_bar");
-			if (bar_field != null) bar_field.SetValue(m, bar);
-		});
+			if (f.Name == "hp") f.SetValue(m, hp);
+			else if (f.Name == "hp_bar") f.SetValue(m, bar);
+			else if (f.Name == "speed_ob" || f.Name == "ob_speed") f.SetValue(m, 1f);
+			else if (f.Name == "ob_gold") f.SetValue(m, Prefab("gold", "gold10", typeof(coin)));
+			else if (f.FieldType == typeof(Transform) && f.Name.StartsWith("fire_bim")) f.SetValue(m, Shot().transform);
+		}
+		Engine.Fill(monster);
 		return Engine.Prefab(monster);
+	}
+
+	static GameObject Shot()
+	{
+		GameObject shot = Prefab("bim", "bim", typeof(m_b_000_bim), typeof(Rigidbody));
+		shot.GetComponent<m_b_000_bim>().at_speed = 0.2f;
+		shot.GetComponent<m_b_000_bim>().damage_attack = 10;
+		return shot;
 	}
 
 	static void Game()
@@ -116,12 +126,27 @@ public static class Scenes
 			m.ob_obs_004 = Prefab("obstacle", "monster", typeof(obstacle), typeof(Rigidbody));
 			m.ob_obs_004.GetComponent<obstacle>().ob_speed = 1;
 			m.ob_obs_004.GetComponent<obstacle>().hp = 100;
-			m.mon1 = Monster<monster_1>(30);
+			// monN carries monster_N, m_bNNN the boss m_b_NNN, reward_skill_NNN (switched off) getskillNNN, where the scripts exist.
+			foreach (var f in typeof(monstermanager).GetFields())
+			{
+				string n = f.Name == "ob_m__b_000" ? "m_b000" : f.Name;
+				Type script = typeof(game).Assembly.GetType(n.StartsWith("mon") ? "monster_" + n.Substring(3) : n.StartsWith("m_b") ? "m_b_" + n.Substring(n.Length - 3) : "getskill" + n.Substring(n.Length - 3));
+				if (n.StartsWith("map")) { f.SetValue(m, new GameObject(n)); ((GameObject)f.GetValue(m)).SetActive(false); }
+				if (script == null || f.GetValue(m) != null) continue;
+				if (!n.StartsWith("reward")) f.SetValue(m, Monster(script, 100));
+				else
+				{
+					GameObject reward = Engine.Make(f.Name, script);
+					reward.SetActive(false);
+					f.SetValue(m, reward);
+				}
+			}
 		});
 		GameObject clearBox = Prefab("clear_box", "Untagged", typeof(clear_box_ob), typeof(Rigidbody));
 		clearBox.rigidbody.useGravity = true;
 		Add<game>("game", g => { g.monstermanager = manager; g.clear_box = clearBox; });
 		Add<GroundManager>("ground", g => g.background_max_speed = 1f);
+		Add<background>(Add<Renderer>("background").gameObject);
 		Add<clear_stage>("clear_stage");
 		GameObject target = new GameObject("target");
 

@@ -587,6 +587,9 @@ namespace StandIn
 				}
 		}
 
+		// The running scene's objects, active or not.
+		public static IEnumerable<GameObject> Scene() { return objects.Where(Live).ToList(); }
+
 		// Runs one frame of the given length.
 		public static void Frame(float seconds = 1f / 60f)
 		{

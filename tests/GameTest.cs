@@ -41,6 +41,32 @@ public abstract class GameTest
 		Frames(1);
 	}
 
+	// The game scene after the lobby, on the stage its button picks in stage select (stage 0 if none).
+	protected static game Play(Type stageButton = null)
+	{
+		Lobby();
+		if (stageButton != null)
+		{
+			Engine.Load("stage");
+			Frames(1);
+			Engine.Build(() => new GameObject("stage button").AddComponent(stageButton));
+			Click(GameObject.Find("stage button"));
+		}
+		Engine.Load("MainScene");
+		return Find<game>("game");
+	}
+
+	protected static void Seconds(float seconds) { Frames((int)Math.Ceiling(seconds * 60)); }
+
+	// A hit as the physics engine sends it: the other object's collider, tagged.
+	protected static Collider Hit(string tag)
+	{
+		GameObject other = new GameObject(tag) { tag = tag };
+		return other.AddComponent<Collider>();
+	}
+
+	protected static int Count(string name) { return Engine.Scene().Count(o => o.name == name); }
+
 	// Adds an object with this script to the running scene, its blank fields filled, and wakes it.
 	protected static T Add<T>(string name, Action<T> set = null) where T : Component
 	{
