@@ -184,7 +184,7 @@ public static class Scenes
 				move.fx_hit = move.fx_cri = Prefab("fx", "Untagged");
 			}
 		});
-		Add<camera_main>("Main Camera").gameObject.tag = "MainCamera";
+		Add<camera_main>(Add<Camera>("Main Camera").gameObject).gameObject.tag = "MainCamera";
 		Add<Gui_Manager>("gui");
 	}
 }

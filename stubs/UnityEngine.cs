@@ -78,8 +78,7 @@ namespace UnityEngine
 		public T AddComponent<T>() where T : Component { return (T)AddComponent(typeof(T)); }
 		public Component AddComponent(Type type)
 		{
-			var c = (Component)Activator.CreateInstance(type);
-			c.gameObject = this;
+			Component c = Engine.Create(type, this);
 			components.Add(c);
 			return c;
 		}
@@ -587,6 +586,15 @@ namespace StandIn
 				}
 		}
 
+		// A component that knows its object before its constructor runs, as in Unity.
+		internal static Component Create(Type type, GameObject go)
+		{
+			var c = (Component)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(type);
+			c.gameObject = go;
+			Invoke(type.GetConstructor(Type.EmptyTypes), c, null);
+			return c;
+		}
+
 		// The running scene's objects, active or not.
 		public static IEnumerable<GameObject> Scene() { return objects.Where(Live).ToList(); }
 
@@ -722,7 +730,7 @@ namespace StandIn
 			return null;
 		}
 
-		static object Invoke(MethodInfo m, object target, object[] args)
+		static object Invoke(MethodBase m, object target, object[] args)
 		{
 			try { return m.Invoke(target, args); }
 			catch (TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); throw; }
@@ -814,7 +822,7 @@ namespace StandIn
 				if (c is MonoBehaviour)
 				{
 					// Unity copies a script's serialized fields: the public ones not marked NonSerialized.
-					copy = (Component)Activator.CreateInstance(c.GetType());
+					copy = Create(c.GetType(), go);
 					foreach (FieldInfo f in Fields(c.GetType()))
 						if ((f.IsPublic || f.IsDefined(typeof(SerializeField))) && !f.IsDefined(typeof(NonSerializedAttribute)) && f.DeclaringType.Assembly != typeof(Object).Assembly)
 							f.SetValue(copy, f.GetValue(c));
