@@ -219,6 +219,7 @@ namespace UnityEngine
 	public sealed class Rigidbody : Component
 	{
 		public Vector3 velocity;
+		// Off unless set: no ground holds a body here, so only what is meant to fall (the clear box) uses it.
 		public bool useGravity;
 		public bool isKinematic;
 		public float mass = 1f;
@@ -638,7 +639,7 @@ namespace StandIn
 			Input.Clear(); GUI.drawn.Clear(); PlayerPrefs.DeleteAll(); Random.seed = 0;
 			Application.loadedLevelName = null; Application.quitRequested = false; Application.platform = RuntimePlatform.LinuxPlayer;
 			Screen.width = 800; Screen.height = 480; QualitySettings.vSyncCount = 1;
-			AdMobAndroid.Reset(); IABAndroid.requests.Clear();
+			AdMobAndroid.Reset(); IABAndroid.requests.Clear(); UICamera.currentTouch = new UICamera.MouseOrTouch();
 		}
 
 		static void EndOfFrame()
