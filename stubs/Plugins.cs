@@ -12,13 +12,12 @@ public enum AdMobAdPlacement { TopLeft, TopCenter, TopRight, Centered, BottomLef
 
 public static class AdMobAndroid
 {
-	public static string publisherId;
 	public static AdMobAndroidAd? banner;
 	public static AdMobAdPlacement bannerPlacement;
 	public static string interstitialRequested;
 	public static int interstitialsShown;
 
-	public static void init(string publisherId) { AdMobAndroid.publisherId = publisherId; }
+	public static void init(string publisherId) { }
 	public static void createBanner(AdMobAndroidAd type, AdMobAdPlacement placement) { banner = type; bannerPlacement = placement; }
 	public static void requestInterstital(string unitId) { interstitialRequested = unitId; }
 	public static bool isInterstitalReady() { return interstitialRequested != null; }
@@ -29,7 +28,7 @@ public static class AdMobAndroid
 		interstitialRequested = null;
 	}
 
-	public static void Reset() { publisherId = null; banner = null; interstitialRequested = null; interstitialsShown = 0; }
+	public static void Reset() { banner = null; interstitialRequested = null; interstitialsShown = 0; }
 }
 
 public static class IABAndroid

@@ -105,7 +105,7 @@ namespace UnityEngine
 
 		public static GameObject Find(string name)
 		{
-			return Engine.objects.FirstOrDefault(o => !o.destroyed && o.inScene && o.activeInHierarchy && o.name == name);
+			return Engine.Active().FirstOrDefault(o => o.name == name);
 		}
 	}
 
@@ -207,7 +207,6 @@ namespace UnityEngine
 				if (value != null) value.children.Add(this);
 			}
 		}
-		public int childCount { get { return children.Count; } }
 		public IEnumerator GetEnumerator() { return children.ToList().GetEnumerator(); }
 
 		public void Translate(float x, float y, float z) { Translate(new Vector3(x, y, z)); }
@@ -221,15 +220,12 @@ namespace UnityEngine
 		public Vector3 velocity;
 		// Off unless set: no ground holds a body here, so only what is meant to fall (the clear box) uses it.
 		public bool useGravity;
-		public bool isKinematic;
-		public float mass = 1f;
-		// A force acts for one physics step of 0.02 s.
-		public void AddForce(Vector3 force) { velocity += force * (0.02f / mass); }
+		// A force acts for one physics step of 0.02 s, on a mass of 1.
+		public void AddForce(Vector3 force) { velocity += force * 0.02f; }
 		public void AddForce(float x, float y, float z) { AddForce(new Vector3(x, y, z)); }
 	}
 
-	public class Collider : Component { public bool isTrigger; }
-	public class BoxCollider : Collider { }
+	public class Collider : Component { }
 
 	public class Collision
 	{
@@ -249,12 +245,10 @@ namespace UnityEngine
 
 	public class AudioClip : Object { }
 	public class Texture : Object { }
-	public class Texture2D : Texture { }
 
 	public sealed class AudioSource : Behaviour
 	{
 		public AudioClip clip;
-		public float volume = 1f;
 		public bool isPlaying { get; private set; }
 		public readonly List<AudioClip> oneShots = new List<AudioClip>();
 		public void Play() { isPlaying = true; }
@@ -269,25 +263,21 @@ namespace UnityEngine
 		public Vector2 mainTextureOffset;
 		public Texture mainTexture;
 		public void SetVector(string propertyName, Vector4 vector) { vectors[propertyName] = vector; }
-		public Vector4 GetVector(string propertyName) { Vector4 v; vectors.TryGetValue(propertyName, out v); return v; }
 	}
 
 	public class Renderer : Component
 	{
-		public bool enabled = true;
 		public Material material = new Material();
 		public Material[] sharedMaterials { get { return new[] { material }; } set { material = value.FirstOrDefault(); } }
 	}
-	public class MeshRenderer : Renderer { }
 
 	public sealed class Camera : Behaviour
 	{
 		public Rect rect = new Rect(0, 0, 1, 1);
 		public float orthographicSize = 1f;
-		public bool orthographic;
 		public static Camera main
 		{
-			get { return Engine.objects.Where(o => !o.destroyed && o.inScene && o.activeInHierarchy && o.tag == "MainCamera").Select(o => o.GetComponent<Camera>()).FirstOrDefault(c => c != null); }
+			get { return Engine.Active().Where(o => o.tag == "MainCamera").Select(o => o.GetComponent<Camera>()).FirstOrDefault(c => c != null); }
 		}
 		// A plain mapping: one world unit is one pixel.
 		public Vector3 WorldToScreenPoint(Vector3 position) { return position; }
@@ -360,14 +350,11 @@ namespace UnityEngine
 		public static int height = 480;
 	}
 
-	public enum KeyCode { None = 0, Escape = 27, UpArrow = 273, DownArrow = 274, RightArrow = 275, LeftArrow = 276, Mouse0 = 323 }
-	public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
+	public enum KeyCode { None = 0, Escape = 27, UpArrow = 273, DownArrow = 274, RightArrow = 275, LeftArrow = 276 }
 
 	public struct Touch
 	{
 		public Vector2 deltaPosition;
-		public Vector2 position;
-		public TouchPhase phase;
 	}
 
 	// What the host set for the coming frame; cleared after it.
@@ -391,18 +378,12 @@ namespace UnityEngine
 		static readonly Dictionary<string, object> values = new Dictionary<string, object>();
 		static T Get<T>(string key, T defaultValue) { object v; return values.TryGetValue(key, out v) && v is T ? (T)v : defaultValue; }
 		public static int GetInt(string key) { return Get(key, 0); }
-		public static int GetInt(string key, int defaultValue) { return Get(key, defaultValue); }
 		public static float GetFloat(string key) { return Get(key, 0f); }
-		public static float GetFloat(string key, float defaultValue) { return Get(key, defaultValue); }
 		public static string GetString(string key) { return Get(key, ""); }
-		public static string GetString(string key, string defaultValue) { return Get(key, defaultValue); }
 		public static void SetInt(string key, int value) { values[key] = value; }
 		public static void SetFloat(string key, float value) { values[key] = value; }
 		public static void SetString(string key, string value) { values[key] = value; }
-		public static bool HasKey(string key) { return values.ContainsKey(key); }
-		public static void DeleteKey(string key) { values.Remove(key); }
 		public static void DeleteAll() { values.Clear(); }
-		public static void Save() { }
 	}
 
 	[AttributeUsage(AttributeTargets.Class)]
@@ -554,8 +535,7 @@ namespace StandIn
 			building = true;
 			try { build(); }
 			finally { building = false; }
-			foreach (GameObject go in objects.ToList())
-				if (go.transform.parent == null && Live(go) && go.activeInHierarchy) Activate(go);
+			foreach (GameObject go in Active().Where(o => o.transform.parent == null).ToList()) Activate(go);
 		}
 
 		// An object outside the running scene that Instantiate copies into it.
@@ -607,10 +587,10 @@ namespace StandIn
 			Time.time += Time.deltaTime;
 			Time.frameCount++;
 			GUI.drawn.Clear();
-			foreach (GameObject go in objects.ToList())
+			foreach (GameObject go in Active().ToList())
 			{
 				Rigidbody body = go.GetComponent<Rigidbody>();
-				if (body == null || !Live(go) || !go.activeInHierarchy || body.isKinematic) continue;
+				if (body == null) continue;
 				if (body.useGravity) body.velocity += gravity * Time.deltaTime;
 				go.transform.position += body.velocity * Time.deltaTime;
 			}
@@ -692,10 +672,10 @@ namespace StandIn
 		static bool Live(GameObject go) { return !go.destroyed && go.inScene; }
 		static bool Runs(MonoBehaviour mb) { return !mb.destroyed && mb.enabled && Live(mb.gameObject) && mb.gameObject.activeInHierarchy; }
 
-		static List<MonoBehaviour> Running()
-		{
-			return objects.Where(o => Live(o) && o.activeInHierarchy).SelectMany(o => o.components.OfType<MonoBehaviour>()).ToList();
-		}
+		// The running scene's active objects.
+		internal static IEnumerable<GameObject> Active() { return objects.Where(o => Live(o) && o.activeInHierarchy); }
+
+		static List<MonoBehaviour> Running() { return Active().SelectMany(o => o.components.OfType<MonoBehaviour>()).ToList(); }
 
 		// An object that has become active: Awake (the first time) and OnEnable for it and its active children.
 		internal static void Activate(GameObject go)
@@ -826,7 +806,7 @@ namespace StandIn
 					// Unity copies a script's serialized fields: the public ones not marked NonSerialized.
 					copy = Create(c.GetType(), go);
 					foreach (FieldInfo f in Fields(c.GetType()))
-						if ((f.IsPublic || f.IsDefined(typeof(SerializeField))) && !f.IsDefined(typeof(NonSerializedAttribute)) && f.DeclaringType.Assembly != typeof(Object).Assembly)
+						if (f.IsPublic && !f.IsDefined(typeof(NonSerializedAttribute)) && f.DeclaringType.Assembly != typeof(Object).Assembly)
 							f.SetValue(copy, f.GetValue(c));
 					((MonoBehaviour)copy).enabled = ((MonoBehaviour)c).enabled;
 				}
@@ -839,10 +819,4 @@ namespace StandIn
 			return go;
 		}
 	}
-}
-
-namespace UnityEngine
-{
-	[AttributeUsage(AttributeTargets.Field)]
-	public sealed class SerializeField : Attribute { }
 }
