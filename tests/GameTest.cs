@@ -84,7 +84,6 @@ public abstract class GameTest
 	}
 
 	protected static T Find<T>(string name) where T : class { return GameObject.Find(name).GetComponent<T>(); }
-	protected static string Text(string name) { return Find<UILabel>(name).text; }
 
 	protected static void Frames(int count, float seconds = 1f / 60f)
 	{
@@ -92,8 +91,4 @@ public abstract class GameTest
 	}
 
 	protected static void Click(GameObject button) { button.SendMessage("OnClick"); }
-
-	protected static GameObject Sprite(string name) { return Engine.Make(name, typeof(UISprite)); }
-	protected static GameObject Label(string name) { return Engine.Make(name, typeof(UILabel)); }
-	protected static GameObject Slider(string name) { return Engine.Make(name, typeof(UISlider)); }
 }

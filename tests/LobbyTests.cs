@@ -5,8 +5,6 @@ using Xunit;
 
 public class LobbyTests : GameTest
 {
-	static string Label<T>(T script) where T : Component { return ((UILabel)typeof(T).GetField("label").GetValue(script)).text; }
-
 	[Fact]
 	public void RobbySwitchesBetweenMainPanelSkillPageAndConfirm()
 	{

@@ -8,19 +8,10 @@ public class OptionsAndShopTests : GameTest
 	[Fact]
 	public void OptionButtonsStoreThePreferencesAndOptionHighlightsThem()
 	{
-		Option option = null;
-		GameObject bgmOff = null, sensi2 = null, lan3 = null, high = null, toggle = null;
-		Engine.RegisterLevel("option", () =>
-		{
-			option = Engine.Make("option").AddComponent<Option>();
-			foreach (var f in typeof(Option).GetFields()) if (f.FieldType == typeof(GameObject)) f.SetValue(option, Sprite(f.Name));
-			bgmOff = Engine.Make("bgmoff", typeof(BgmOff));
-			sensi2 = Engine.Make("sensi2", typeof(Sensi_2));
-			lan3 = Engine.Make("lan3", typeof(lan3));
-			high = Engine.Make("high", typeof(Qulity_high));
-			toggle = Engine.Make("toggle", typeof(bgmoffbtn));
-		});
 		Engine.Load("option");
+		Option option = Find<Option>("option");
+		GameObject bgmOff = Add<BgmOff>("bgmoff").gameObject, sensi2 = Add<Sensi_2>("sensi2").gameObject, lan3 = Add<lan3>("lan3").gameObject;
+		GameObject high = Add<Qulity_high>("high").gameObject, toggle = Add<bgmoffbtn>("toggle").gameObject;
 		Frames(1);
 		Assert.Equal("b3", option.s_on.GetComponent<UISprite>().spriteName);
 
