@@ -34,6 +34,7 @@ namespace UnityEngine
 		public static Object Instantiate(Object original, Vector3 position, Quaternion rotation) { return Engine.Clone(original, position, rotation); }
 		public static void Destroy(Object obj) { Destroy(obj, 0f); }
 		public static void Destroy(Object obj, float t) { if ((object)obj != null) Engine.pendingDestroy.Add(new KeyValuePair<Object, float>(obj, Time.time + t)); }
+		public static Object[] FindObjectsOfType(Type type) { return Engine.Active().SelectMany(o => o.components).Where(type.IsInstanceOfType).ToArray(); }
 		public static void DontDestroyOnLoad(Object target)
 		{
 			GameObject go = target as GameObject ?? (target as Component)?.gameObject;
@@ -291,6 +292,14 @@ namespace UnityEngine
 		public static void DrawTexture(Rect position, Texture image) { drawn.Add(image); }
 	}
 
+	// The stand-in runs OnGUI once a frame, as that frame's repaint.
+	public enum EventType { Repaint = 7 }
+	public class Event
+	{
+		public static Event current { get; } = new Event();
+		public EventType type { get { return EventType.Repaint; } }
+	}
+
 	public static class Debug
 	{
 		public static void Log(object message) { Console.WriteLine(message); }
@@ -309,6 +318,7 @@ namespace UnityEngine
 	{
 		public const float Rad2Deg = 57.29578f;
 		public const float Deg2Rad = 0.017453292f;
+		public static int Min(int a, int b) { return Math.Min(a, b); }
 		public static int RoundToInt(float f) { return (int)Math.Round(f, MidpointRounding.ToEven); }
 	}
 
@@ -568,12 +578,11 @@ namespace StandIn
 				}
 		}
 
-		// A component that knows its object before its constructor runs, as in Unity.
+		// A component gets its object after its constructor, so a constructor can't reach the engine, as in Unity.
 		internal static Component Create(Type type, GameObject go)
 		{
-			var c = (Component)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(type);
+			var c = (Component)Activator.CreateInstance(type, true);
 			c.gameObject = go;
-			Invoke(type.GetConstructor(Type.EmptyTypes), c, null);
 			return c;
 		}
 

@@ -130,20 +130,26 @@ public class BootTests : GameTest
 		Assert.Equal("robby", Application.loadedLevelName);
 		Assert.Same(music, Find<AudioSource>("bgm"));
 		Assert.False(music.isPlaying);
+
+		Engine.RegisterLevel("Main", () => Scenes.Add<sound_bgm>(Scenes.Add<AudioSource>("bgm").gameObject));
+		Application.LoadLevel("Main");
+		Frames(2);
+		Assert.Equal(1, Count("bgm"));
+		Assert.Same(music, Find<AudioSource>("bgm"));
 	}
 
 	[Fact]
-	public void BGMManagerPlaysAClipOfItsList()
+	public void BGMManagerPlaysAnyClipOfItsList()
 	{
-		var clip = new AudioClip();
+		var clips = new[] { new AudioClip(), new AudioClip() };
 		Engine.Build(() =>
 		{
-			Scenes.Add<AudioSource>("bgm");
-			Scenes.Add<BGMManager>(GameObject.Find("bgm"), m => m.BGM = new[] { clip });
+			for (int i = 0; i < 8; i++) Scenes.Add<BGMManager>(Scenes.Add<AudioSource>("bgm" + i).gameObject, m => m.BGM = clips);
 		});
 		Frames(1);
-		Assert.Same(clip, Find<AudioSource>("bgm").clip);
-		Assert.True(Find<AudioSource>("bgm").isPlaying);
+		AudioSource[] played = Engine.Scene().Select(o => o.GetComponent<AudioSource>()).ToArray();
+		Assert.All(played, a => Assert.True(a.isPlaying));
+		Assert.Equal(clips.Length, played.Select(a => a.clip).Distinct().Count());
 	}
 
 	[Fact]

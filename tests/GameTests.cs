@@ -240,6 +240,27 @@ public class GameTests : GameTest
 		Frames(1);
 		Assert.Equal(8.4f, me.rigidbody.velocity.y, 3);
 		Assert.Equal(7, animation_player.animation_case);
+
+		var ground = new Collision(new GameObject("ground") { tag = "bot" });
+		Seconds(0.3f);
+		Input.keysDown.Add(KeyCode.UpArrow);
+		Frames(1);
+		Assert.Equal(8.4f, me.rigidbody.velocity.y, 3);
+		me.SendMessage("OnCollisionStay", ground);
+		Input.keysDown.Add(KeyCode.UpArrow);
+		Frames(1);
+		Assert.Equal(16.4f, me.rigidbody.velocity.y, 3);
+
+		Seconds(0.3f);
+		me.SendMessage("OnCollisionStay", ground);
+		UICamera.currentTouch.totalDelta = new Vector2(20, 0);
+		me.SendMessage("OnMovePlayer");
+		UICamera.currentTouch.totalDelta = new Vector2(0, 20);
+		me.SendMessage("OnMovePlayer");
+		Assert.Equal(16.4f, me.rigidbody.velocity.y, 3);
+		Seconds(0.3f);
+		me.SendMessage("OnMovePlayer");
+		Assert.Equal(24.4f, me.rigidbody.velocity.y, 3);
 	}
 
 	[Fact]

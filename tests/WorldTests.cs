@@ -49,6 +49,11 @@ public class WorldTests : GameTest
 		lane.SendMessage("OnTriggerEnter", Hit("damage_10"));
 		Frames(1);
 		Assert.True(lane == null);
+
+		var blocker = Spawn<monster_2>(Scenes.Monster(typeof(monster_2), 20), 0, 8);
+		blocker.speed_ob = 100;
+		Seconds(1);
+		Assert.InRange(blocker.transform.position.z, 4.7f, 5f);
 	}
 
 	[Fact]
@@ -117,6 +122,8 @@ public class WorldTests : GameTest
 		Frames(1);
 		Assert.Equal("Death", boss.animation.playing);
 		Assert.Equal(7, game.game_state);
+		Seconds(1.5f);
+		Assert.Equal(8, game.game_state);
 	}
 
 	[Fact]

@@ -7,7 +7,7 @@ public class BGMManager : MonoBehaviour {
 	// Use this for initialization
 	void Start()
 	{
-		switch(Random.Range(0,1))
+		switch(Random.Range(0,BGM.Length))
 		{
 		case 0:
 			audio.clip = BGM[0];

@@ -40,8 +40,8 @@ public class Player_Sensi : MonoBehaviour {
 				}
      
        		if(UICamera.currentTouch.totalDelta.y>sensi&&move_player.jumpble){
-						move_player.jumpble = false;
 						if(exp_time<=0){
+						move_player.jumpble = false;
 						rigidbody.AddForce(0,400,0);
 						animation_player.animation_case = 7;
 						exp_time = 0.2f; 

@@ -23,7 +23,7 @@ public class player_collider : MonoBehaviour {
 	void OnGUI(){
   		if(hittime>0){
    			GUI.DrawTexture(new Rect(0,0,Screen.width,Screen.height),damageimg);
-   				hittime = hittime - Time.deltaTime;
+   				if(Event.current.type==EventType.Repaint) hittime = hittime - Time.deltaTime;
   			
     	}
 	}

@@ -37,10 +37,10 @@ public class skill016 : MonoBehaviour {
 			switch(nomal_attack.player_case)
 			{
 			case 0:
-				nomal_attack.hp1+=heal;
+				nomal_attack.hp1=Mathf.Min(nomal_attack.hp1+heal,nomal_attack.hp1max);
 				break;
 			case 1:
-				nomal_attack.hp2+=heal;
+				nomal_attack.hp2=Mathf.Min(nomal_attack.hp2+heal,nomal_attack.hp2max);
 				break;
 			}
 			

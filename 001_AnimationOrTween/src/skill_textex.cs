@@ -1170,7 +1170,7 @@ public class skill_textex : MonoBehaviour
                             case 16:
                                 NAME.text = "숲의 방패";
 
-                                TYPE.text = "복합타입";
+                                TYPE.text = "(복합타입)";
 
                                 DAMAGE.text = "-";
 

@@ -152,10 +152,9 @@ public class move_player : MonoBehaviour
 			// jump
 			if (Input.touchCount > 0 && Input.GetTouch(0).deltaPosition.y > up_sensi && jumpble == true) // jump up
 			{
-				jumpble = false;
-				
 				if (!(exp_time > 0))
 				{
+					jumpble = false;
 					animation_player.animation_case = 7;
 					this.rigidbody.AddForce(0, 420, 0);
 					animation_player.animation_case = 7;
@@ -195,12 +194,11 @@ public class move_player : MonoBehaviour
 					exp_time = 0.1f;
 				}
 			} else // jump
-			if (Input.GetKeyDown(KeyCode.UpArrow))
+			if (Input.GetKeyDown(KeyCode.UpArrow) && jumpble == true)
 			{
-				jumpble = false;
-				
 				if (!(exp_time > 0))
 				{
+					jumpble = false;
 					this.rigidbody.AddForce(0, 400, 0);
 					exp_time = 0.1f;
 					animation_player.animation_case = 7;
@@ -372,7 +370,7 @@ public class player : MonoBehaviour
 		if (!(hittime <= 0))
 		{
 			GUI.DrawTexture(new Rect(0, 0, Screen.width, Screen.height), damageimg);
-			hittime -= Time.deltaTime;
+			if (Event.current.type == EventType.Repaint) hittime -= Time.deltaTime;
 		}
 	}
 	
@@ -959,7 +957,8 @@ public class sound_bgm : MonoBehaviour
 	
 	public virtual void Awake()
 	{
-		DontDestroyOnLoad(gameObject); // keep sound object across scene changes
+		if (UnityEngine.Object.FindObjectsOfType(typeof(sound_bgm)).Length > 1) Destroy(gameObject); // one sound object: a copy in a scene loaded again goes
+		else DontDestroyOnLoad(gameObject); // keep sound object across scene changes
 	}
 	
 	// Main function

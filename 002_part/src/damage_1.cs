@@ -4,7 +4,7 @@ using UnityEngine; using System.Collections;
 public class damage_1 : MonoBehaviour
 {
    public Vector3  screenPos2;
-   public damage_1 ()
+   public virtual void Awake ()
    {
       screenPos2 = Camera.main.camera.WorldToScreenPoint(transform.position);
    }

@@ -77,6 +77,7 @@ public class m_b_000 : MonoBehaviour
                 {
                     animation.Play("Death");
                     die = true;
+                    game.game_state = 7;
                     var v = 0;
                     var forv = rigidbody.velocity;
                     forv.x = v;
@@ -90,7 +91,6 @@ public class m_b_000 : MonoBehaviour
                     forv3.z = v3;
                     rigidbody.velocity = forv3;
                 }
-                game.game_state = 7;
 	        }
 	   
 	}

@@ -82,6 +82,7 @@ public class m_b_001 : MonoBehaviour
             {
                 animation.Play("Roar");
                 die = true;
+                game.game_state = 7;
                 var v = 0;
                 var forv = rigidbody.velocity;
                 forv.x = v;
@@ -95,7 +96,6 @@ public class m_b_001 : MonoBehaviour
                 forv3.z = v3;
                 rigidbody.velocity = forv3;
             }
-            game.game_state = 7;
         }
     }
     void OnTriggerEnter(Collider other)

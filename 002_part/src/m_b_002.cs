@@ -89,6 +89,7 @@ public class m_b_002 : MonoBehaviour
             {
                 animation.Play("dead");
                 die = true;
+                game.game_state = 7;
                 var v = 0;
                 var forv = rigidbody.velocity;
                 forv.x = v;
@@ -102,7 +103,6 @@ public class m_b_002 : MonoBehaviour
                 forv3.z = v3;
                 rigidbody.velocity = forv3;
             }
-            game.game_state = 7;
         }
 
     }

@@ -75,11 +75,11 @@ public class m_b_003 : MonoBehaviour {
 			if(!die) {
 				animation.Play("Death");
 				die = true;
+				game.game_state = 7;
 				rigidbody.velocity = new Vector3(0, rigidbody.velocity.y, rigidbody.velocity.z);
 				rigidbody.velocity = new Vector3(rigidbody.velocity.x, 0, rigidbody.velocity.z);
 				rigidbody.velocity = new Vector3(rigidbody.velocity.x, rigidbody.velocity.y, 0);
 			}
-			game.game_state = 7;
 		}
 	}
 	

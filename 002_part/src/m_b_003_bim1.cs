@@ -21,7 +21,7 @@ public class m_b_003_bim1 : MonoBehaviour {
             vec.z = -game.framespeed * at_speed;
             rigidbody.velocity = vec;
             var vec3 = rigidbody.velocity;
-            vec3.x = d.x * game.framespeed;
+            vec3.x = d.x * at_speed * game.framespeed;
             rigidbody.velocity = vec3;
            gameObject.transform.forward = -d;
         }

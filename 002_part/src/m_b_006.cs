@@ -68,11 +68,11 @@ public class m_b_006 : MonoBehaviour {
 		if(hp <= 0) {
 			if(!die) {
 				die = true;
+				game.game_state = 7;
 				rigidbody.velocity = new Vector3(0, rigidbody.velocity.y, rigidbody.velocity.z);
 				rigidbody.velocity = new Vector3(rigidbody.velocity.x, 0, rigidbody.velocity.z);
 				rigidbody.velocity = new Vector3(rigidbody.velocity.x, rigidbody.velocity.y, 0);
 			}
-			game.game_state = 7;
 		}
 	}
 	

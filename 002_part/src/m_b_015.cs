@@ -89,6 +89,7 @@ public class m_b_015 : MonoBehaviour
             {
                 thisob.animation.Play("death");
                 die = true;
+                game.game_state = 7;
                 int num4 = 0;
                 Vector3 vector7 = rigidbody.velocity;
                 float x2;
@@ -108,7 +109,6 @@ public class m_b_015 : MonoBehaviour
                 Vector3 vector12;
                 rigidbody.velocity = vector12 = vector11;
             }
-            game.game_state = 7;
         }
     }
     public virtual void OnTriggerEnter(Collider other)

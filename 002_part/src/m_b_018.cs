@@ -90,6 +90,7 @@ public class m_b_018 : MonoBehaviour
             {
                 thisob.animation.Play("death");
                 die = true;
+                game.game_state = 7;
                 int num4 = 0;
                 Vector3 vector7 = rigidbody.velocity;
                 float x2;
@@ -109,7 +110,6 @@ public class m_b_018 : MonoBehaviour
                 Vector3 vector12;
                 rigidbody.velocity = vector12 = vector11;
             }
-            game.game_state = 7;
         }
     }
     public virtual void OnTriggerEnter(Collider other)

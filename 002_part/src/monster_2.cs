@@ -26,6 +26,7 @@ public class monster_2 : MonoBehaviour
                 Vector3 vector2;
                 rigidbody.velocity = vector2 = vector;
             }
+            else rigidbody.velocity = new Vector3(rigidbody.velocity.x, rigidbody.velocity.y, 0f);
         }
         else
         {
