@@ -234,14 +234,14 @@ public class GameTests : GameTest
 		Input.touches.Add(new Touch { deltaPosition = new Vector2(0, 20) });
 		Frames(1);
 		Assert.Equal(0f, me.rigidbody.velocity.y);
-		me.SendMessage("OnCollisionStay", new Collision(new GameObject("ground") { tag = "bot" }));
+		var ground = new Collision(new GameObject("ground") { tag = "bot" });
+		me.SendMessage("OnCollisionStay", ground);
 		Seconds(0.3f);
 		Input.touches.Add(new Touch { deltaPosition = new Vector2(0, 20) });
 		Frames(1);
 		Assert.Equal(8.4f, me.rigidbody.velocity.y, 3);
 		Assert.Equal(7, animation_player.animation_case);
 
-		var ground = new Collision(new GameObject("ground") { tag = "bot" });
 		Seconds(0.3f);
 		Input.keysDown.Add(KeyCode.UpArrow);
 		Frames(1);
