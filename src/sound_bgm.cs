@@ -1,0 +1,42 @@
+using UnityEngine;
+
+// Scriptname : sound_bgm
+[System.Serializable]
+public class sound_bgm : MonoBehaviour
+{
+	[System.NonSerialized]
+	public static object state_scene; // sound_save
+	
+	public virtual void Start()
+	{
+		// sound setting
+		state_scene = PlayerPrefs.GetInt("soundonoff");
+	}
+	
+	public virtual void Update()
+	{
+		// state check
+		object current_state = state_scene;
+		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(current_state, 0))
+		{
+			if (!gameObject.GetComponent<AudioSource>().isPlaying)
+			{
+				gameObject.GetComponent<AudioSource>().Play(); // sound play
+			}
+		} else if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(current_state, 1))
+		{
+			gameObject.GetComponent<AudioSource>().Stop(); // sound stop
+		}
+	}
+	
+	public virtual void Awake()
+	{
+		if (UnityEngine.Object.FindObjectsOfType(typeof(sound_bgm)).Length > 1) Destroy(gameObject); // one sound object: a copy in a scene loaded again goes
+		else DontDestroyOnLoad(gameObject); // keep sound object across scene changes
+	}
+	
+	// Main function
+	public virtual void Main()
+	{
+	}
+}
