@@ -1,4 +1,3 @@
-using Boo.Lang;
 using UnityEngine;
 [System.Serializable]
 public class attack_manager : MonoBehaviour

@@ -14,8 +14,7 @@ public class clear_box_ob : MonoBehaviour
 
        public virtual void Update ()
 	{
-       System.Boolean  r1 = true;
-       if ((transform.position.y < 1) && (clear_r1 == r1) )
+       if ((transform.position.y < 1) && (clear_r1 == true) )
        {
           game.game_state=8;
           clear_r1 = false;

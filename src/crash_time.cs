@@ -15,8 +15,7 @@ public class crash_time : MonoBehaviour
 	}
 	public virtual void Update ()
 	{
-       System.Boolean  r1 = true;
-       if ((crash_thing )== (r1))
+       if (crash_thing == true)
        {
           if(switch_uping < save_speed)
           {

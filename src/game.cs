@@ -118,7 +118,6 @@ public class game : MonoBehaviour
 	}
 	public virtual void Update ()
 	{
-      System.Boolean  r1 = true;
       framespeed = Time.deltaTime * 60;
       
 		if(game_state == 4)
@@ -135,7 +134,7 @@ public class game : MonoBehaviour
 		   time_ExpTime_start = 0;
 		}
     
-      if (just_run && clear_time < time_game && (onetime_clear == r1) )
+      if (just_run && clear_time < time_game && (onetime_clear == true) )
          {
             game_state = 7;
             onetime_clear = false;
@@ -153,7 +152,7 @@ public class game : MonoBehaviour
           }
        }
        //게임 끝
-       if( (game_state == 7) && (clear_box_true == r1) )
+       if( (game_state == 7) && (clear_box_true == true) )
        {
           Instantiate(clear_box,new Vector3(0,8,5),this.transform.rotation);
           animation_player.animation_case = 9;

@@ -1,4 +1,3 @@
-using Boo.Lang;
 using UnityEngine;
 [System.Serializable]
 public class m_b_016 : MonoBehaviour

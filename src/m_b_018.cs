@@ -1,4 +1,3 @@
-using Boo.Lang;
 using UnityEngine;
 [System.Serializable]
 public class m_b_018 : MonoBehaviour
@@ -25,8 +24,7 @@ public class m_b_018 : MonoBehaviour
     }
     public virtual void Update()
     {
-        bool flag = true;
-        if (hp_bar.active == flag) hp_bar.SendMessage("hp_bar_show", (object)hp);
+        if (hp_bar.active == true) hp_bar.SendMessage("hp_bar_show", hp);
         if (game.game_state == 0)
         {
             gameObject.transform.forward = -(player.player_taget.transform.position - gameObject.transform.position);
@@ -34,40 +32,31 @@ public class m_b_018 : MonoBehaviour
             {
                 if (transform.position.z <= zpos)
                 {
-                    int num = 0;
-                    Vector3 vector = rigidbody.velocity;
-                    float z;
-                    vector.z = z = (float)num;
-                    Vector3 vector2;
-                    rigidbody.velocity = vector2 = vector;
+                    Vector3 velocity = rigidbody.velocity;
+                    velocity.z = 0;
+                    rigidbody.velocity = velocity;
                     case_monsterbird = 1;
                 }
                 else
                 {
-                    int num2 = -10;
-                    Vector3 vector3 = rigidbody.velocity;
-                    float z2;
-                    vector3.z = z2 = (float)num2;
-                    Vector3 vector4;
-                    rigidbody.velocity = vector4 = vector3;
+                    Vector3 velocity = rigidbody.velocity;
+                    velocity.z = -10;
+                    rigidbody.velocity = velocity;
                 }
             }
             else if (case_monsterbird == 1)
             {
                 Vector3 normalized = (player.player_ob.transform.position - gameObject.transform.position).normalized;
-                float num3 = 20f * normalized.x;
-                Vector3 vector5 = rigidbody.velocity;
-                float x;
-                vector5.x = x = num3;
-                Vector3 vector6;
-                rigidbody.velocity = vector6 = vector5;
+                Vector3 velocity = rigidbody.velocity;
+                velocity.x = 20f * normalized.x;
+                rigidbody.velocity = velocity;
                 exp_time += Time.deltaTime;
                 if (!(exp_time <= 4f))
                 {
                     toggleOn = !toggleOn;
                     exp_time = 0;
                 }
-                if (toggleOn == flag)
+                if (toggleOn == true)
                 {
                     fire_true = true;
                     thisob.animation.Play("attack");
@@ -91,24 +80,11 @@ public class m_b_018 : MonoBehaviour
                 thisob.animation.Play("death");
                 die = true;
                 game.game_state = 7;
-                int num4 = 0;
-                Vector3 vector7 = rigidbody.velocity;
-                float x2;
-                vector7.x = x2 = (float)num4;
-                Vector3 vector8;
-                rigidbody.velocity = vector8 = vector7;
-                int num5 = 0;
-                Vector3 vector9 = rigidbody.velocity;
-                float y;
-                vector9.y = y = (float)num5;
-                Vector3 vector10;
-                rigidbody.velocity = vector10 = vector9;
-                int num6 = 0;
-                Vector3 vector11 = rigidbody.velocity;
-                float z3;
-                vector11.z = z3 = (float)num6;
-                Vector3 vector12;
-                rigidbody.velocity = vector12 = vector11;
+                Vector3 velocity = rigidbody.velocity;
+                velocity.x = 0;
+                velocity.y = 0;
+                velocity.z = 0;
+                rigidbody.velocity = velocity;
             }
         }
     }
@@ -132,17 +108,16 @@ public class m_b_018 : MonoBehaviour
     }
     public virtual System.Collections.IEnumerator fire_bim()
     {
-        bool flag = true;
         int i = 0;
         while (i < 2000)
         {
-            if (game.game_state == 0 && fire_true == flag)
+            if (game.game_state == 0 && fire_true == true)
             {
-                int num = Random.Range(0, 4);
-                if (num == 0) Instantiate(fire_bim1, gameObject.transform.position + new Vector3(0f, 0f, 0f), transform.rotation);
-                else if (num == 1) Instantiate(fire_bim1, gameObject.transform.position + new Vector3(0f, 0f, 0f), transform.rotation);
-                else if (num == 2) Instantiate(fire_bim1, gameObject.transform.position + new Vector3(0f, 0f, 0f), transform.rotation);
-                else if (num == 3) Instantiate(fire_bim2, gameObject.transform.position + new Vector3(0f, 0f, 0f), transform.rotation);
+                int case_bim = Random.Range(0, 4);
+                if (case_bim == 0) Instantiate(fire_bim1, gameObject.transform.position + new Vector3(0f, 0f, 0f), transform.rotation);
+                else if (case_bim == 1) Instantiate(fire_bim1, gameObject.transform.position + new Vector3(0f, 0f, 0f), transform.rotation);
+                else if (case_bim == 2) Instantiate(fire_bim1, gameObject.transform.position + new Vector3(0f, 0f, 0f), transform.rotation);
+                else if (case_bim == 3) Instantiate(fire_bim2, gameObject.transform.position + new Vector3(0f, 0f, 0f), transform.rotation);
             }
             yield return new WaitForSeconds(0.5f);
             i++;

@@ -1,4 +1,3 @@
-using Boo.Lang;
 using UnityEngine;
 [System.Serializable]
 public class monster_10 : MonoBehaviour
@@ -17,25 +16,18 @@ public class monster_10 : MonoBehaviour
     }
     public virtual void Update()
     {
-        bool flag = true;
-        if (hp_bar.active == flag) hp_bar.SendMessage("hp_bar_show", (object)hp);
+        if (hp_bar.active == true) hp_bar.SendMessage("hp_bar_show", hp);
         if (game.game_state == 0 || game.game_state == 9)
         {
-            float num = (0f - GroundManager.background_speed) * ob_speed;
-            Vector3 vector = rigidbody.velocity;
-            float z;
-            vector.z = z = num;
-            Vector3 vector2;
-            rigidbody.velocity = vector2 = vector;
+            Vector3 velocity = rigidbody.velocity;
+            velocity.z = -GroundManager.background_speed * ob_speed;
+            rigidbody.velocity = velocity;
         }
         if (game.game_state == 1 || game.game_state == 5 || game.game_state == 4)
         {
-            int num2 = 0;
-            Vector3 vector3 = rigidbody.velocity;
-            float z2;
-            vector3.z = z2 = (float)num2;
-            Vector3 vector4;
-            rigidbody.velocity = vector4 = vector3;
+            Vector3 velocity = rigidbody.velocity;
+            velocity.z = 0;
+            rigidbody.velocity = velocity;
         }
         if (hp <= 0)
         {
@@ -46,7 +38,7 @@ public class monster_10 : MonoBehaviour
     }
     public virtual void OnTriggerEnter(Collider other)
     {
-        if (other.tag == "player") other.SendMessage("Damage", (object)damage_attack);
+        if (other.tag == "player") other.SendMessage("Damage", damage_attack);
         if (other.gameObject.CompareTag("damage_10"))
         {
             hp -= game.player_at_dam;

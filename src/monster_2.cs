@@ -1,4 +1,3 @@
-using Boo.Lang;
 using UnityEngine;
 [System.Serializable]
 public class monster_2 : MonoBehaviour
@@ -14,36 +13,29 @@ public class monster_2 : MonoBehaviour
     }
     public virtual void Update()
     {
-        hp_bar.SendMessage("hp_bar_show", (object)hp);
+        hp_bar.SendMessage("hp_bar_show", hp);
         if (game.game_state == 0 || game.game_state == 9)
         {
             if (!(transform.position.z <= 5))
             {
-                float num = (0f - GroundManager.background_speed) * speed_ob;
-                Vector3 vector = rigidbody.velocity;
-                float z;
-                vector.z = z = num;
-                Vector3 vector2;
-                rigidbody.velocity = vector2 = vector;
+                Vector3 velocity = rigidbody.velocity;
+                velocity.z = -GroundManager.background_speed * speed_ob;
+                rigidbody.velocity = velocity;
             }
             else rigidbody.velocity = new Vector3(rigidbody.velocity.x, rigidbody.velocity.y, 0f);
         }
         else
         {
-            int num2 = 0;
-            Vector3 vector3 = rigidbody.velocity;
-            float z2;
-            vector3.z = z2 = (float)num2;
-            Vector3 vector4;
-            rigidbody.velocity = vector4 = vector3;
+            Vector3 velocity = rigidbody.velocity;
+            velocity.z = 0;
+            rigidbody.velocity = velocity;
         }
         if (hp <= 0)
         {
-            int num3 = case_item;
-            if (num3 == 0) Destroy(gameObject);
-            else if (num3 == 1) Destroy(gameObject);
-            else if (num3 == 2) Destroy(gameObject);
-            else if (num3 == 3)
+            if (case_item == 0) Destroy(gameObject);
+            else if (case_item == 1) Destroy(gameObject);
+            else if (case_item == 2) Destroy(gameObject);
+            else if (case_item == 3)
             {
                 Instantiate(ob_gold, gameObject.transform.position + new Vector3(0f, 1f, 0f), Quaternion.identity);
                 Destroy(gameObject);

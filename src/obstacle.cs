@@ -1,4 +1,3 @@
-using Boo.Lang;
 using UnityEngine;
 [System.Serializable]
 public class obstacle : MonoBehaviour
@@ -13,22 +12,19 @@ public class obstacle : MonoBehaviour
     {
         if (game.game_state == 0 || game.game_state == 9)
         {
-            gameObject.rigidbody.velocity = new Vector3(0f, 0f, (0f - GroundManager.background_speed) * ob_speed);
+            gameObject.rigidbody.velocity = new Vector3(0f, 0f, -GroundManager.background_speed * ob_speed);
         }
         if (game.game_state == 1 || game.game_state == 5 || game.game_state == 4 || game.game_state == 7 || game.game_state == 8)
         {
-            int num = 0;
-            Vector3 vector = rigidbody.velocity;
-            float z;
-            vector.z = z = (float)num;
-            Vector3 vector2;
-            rigidbody.velocity = vector2 = vector;
+            Vector3 velocity = rigidbody.velocity;
+            velocity.z = 0;
+            rigidbody.velocity = velocity;
         }
         if (hp <= 0) Destroy(gameObject);
     }
     public virtual void OnTriggerEnter(Collider other)
     {
-        if (other.tag == "player") other.SendMessage("Damage", (object)damage_attack);
+        if (other.tag == "player") other.SendMessage("Damage", damage_attack);
         if (other.gameObject.CompareTag("damage_10")) hp -= game.player_at_dam;
         if (other.gameObject.CompareTag("eraserbox")) hp -= 100000;
     }

@@ -1,4 +1,3 @@
-using Boo.Lang;
 using UnityEngine;
 [System.Serializable]
 public class onebim : MonoBehaviour
@@ -15,10 +14,9 @@ public class onebim : MonoBehaviour
     }
     public virtual void Update()
     {
-        bool flag = true;
         if (!(transform.position.z >= distance))
         {
-            if (bimtrue == flag)
+            if (bimtrue == true)
             {
                 Instantiate(fire_bim1, gameObject.transform.position + new Vector3(0f, 1f, 0f), transform.rotation);
                 bimtrue = false;

@@ -1,4 +1,3 @@
-using Boo.Lang;
 using UnityEngine;
 [System.Serializable]
 public class twobim : MonoBehaviour
@@ -21,11 +20,10 @@ public class twobim : MonoBehaviour
     }
     public virtual System.Collections.IEnumerator bimmonster()
     {
-        bool flag = true;
         int i = 0;
         while (i < 2000)
         {
-            if (game.game_state == 0 && bimtrue == flag) Instantiate(fire_bim1, thisob.transform.position + new Vector3(0f, 1f, 0f), transform.rotation);
+            if (game.game_state == 0 && bimtrue == true) Instantiate(fire_bim1, thisob.transform.position + new Vector3(0f, 1f, 0f), transform.rotation);
             yield return new WaitForSeconds(bim_interval);
             i++;
         }
