@@ -5,7 +5,7 @@ using UnityEngine;
 public class sound_bgm : MonoBehaviour
 {
 	[System.NonSerialized]
-	public static object state_scene; // sound_save
+	public static int state_scene; // sound_save
 	
 	public virtual void Start()
 	{
@@ -16,14 +16,13 @@ public class sound_bgm : MonoBehaviour
 	public virtual void Update()
 	{
 		// state check
-		object current_state = state_scene;
-		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(current_state, 0))
+		if (state_scene == 0)
 		{
 			if (!gameObject.GetComponent<AudioSource>().isPlaying)
 			{
 				gameObject.GetComponent<AudioSource>().Play(); // sound play
 			}
-		} else if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(current_state, 1))
+		} else if (state_scene == 1)
 		{
 			gameObject.GetComponent<AudioSource>().Stop(); // sound stop
 		}
