@@ -27,7 +27,7 @@ public class m_b_002 : MonoBehaviour
         fire_true = false;
         toggleOn = false;
         die = false;
-        half_hp= (int)(hp * (float)0.35);
+        half_hp= (int)(hp * 0.35f);
         
     }
     // Update is called once per frame

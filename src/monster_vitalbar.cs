@@ -19,9 +19,9 @@ public class monster_vitalbar : MonoBehaviour {
 	void Update () {
 		if(hp_int>=0)
 		{
-			hp_float=1f/(float)hp_max;
+			hp_float=1f/hp_max;
 			health_int = (int)( hp_int*hp_float*100f);
-			silder.sliderValue =(float)health_int*0.01f;		
+			silder.sliderValue =health_int*0.01f;		
 		}
 		if(hp_int<0)
 		{

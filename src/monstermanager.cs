@@ -140,7 +140,7 @@ public class monstermanager : MonoBehaviour {
 		//0~5범위까지 몬스터 출현 맵 1번			
 		case 0:
 			MapSetting(1);
-			StartCoroutine(make_new1((float)3,13,(float)0,ob_obs_004,mon1));//출현 간격,최대수,보내는 구간,몬스터이름
+			StartCoroutine(make_new1(3,13,0,ob_obs_004,mon1));//출현 간격,최대수,보내는 구간,몬스터이름
 			follow_speed = 10;
 			exp = 30;//획득할 수 있는 경험치
 			game.clear_time = 30;//특정시간에 클리어하는 곳
@@ -148,14 +148,14 @@ public class monstermanager : MonoBehaviour {
 		break;
 		case 1:
 			MapSetting(1);
-			StartCoroutine(mon_make((float)1,       1,     (float)5,ob_m__b_000));//출현 간격,최대수, 몇초 후에 나오는지
+			StartCoroutine(mon_make(1,       1,     5,ob_m__b_000));//출현 간격,최대수, 몇초 후에 나오는지
 			follow_speed = 10;//적이 따라오는 속도
 			exp = 10;//획득할 수 있는 경험치
 		break;
 		case 2:
 			MapSetting(1);
-			StartCoroutine(make_new1((float)3,13,(float)0,mon2,ob_obs_004));
-			StartCoroutine(mon_make_follow((float)8,6,(float)3,ob_fe01,ob_f01));
+			StartCoroutine(make_new1(3,13,0,mon2,ob_obs_004));
+			StartCoroutine(mon_make_follow(8,6,3,ob_fe01,ob_f01));
 			game.clear_time = 45;//특정시간에 클리어하는 곳
 			game.just_run = true;//속도가 빨라짐
 			follow_speed = 11;
@@ -163,30 +163,30 @@ public class monstermanager : MonoBehaviour {
 		break;
 		case 3:
 			MapSetting(1);
-			StartCoroutine(make_new2 ((float)4,20,(float)0,mon3,ob_obs_004));
-			StartCoroutine(mon_make_follow((float)6,11,(float)4,ob_fe01,ob_f01));
+			StartCoroutine(make_new2 (4,20,0,mon3,ob_obs_004));
+			StartCoroutine(mon_make_follow(6,11,4,ob_fe01,ob_f01));
 			reward_skill_get=2;//몬스터가 보상으로 주는 스킬
 			reward_skill_per=0.1f;//받을 수 있는 확률
-			StartCoroutine(mon_make3    ((float)1,1,(float)63,m_b001));//특정시간에 등장하는 몬스터
+			StartCoroutine(mon_make3    (1,1,63,m_b001));//특정시간에 등장하는 몬스터
 			follow_speed = 12;
 			exp = 140;
 		break;
 		case 4:
 			MapSetting(1);
-			StartCoroutine(make_new2  ((float)3,20,(float)0,mon3,ob_obs_004));
-			StartCoroutine(mon_make_follow((float)6,12,(float)3,ob_fe01,ob_f01));
+			StartCoroutine(make_new2  (3,20,0,mon3,ob_obs_004));
+			StartCoroutine(mon_make_follow(6,12,3,ob_fe01,ob_f01));
 			reward_skill_get=3;
 			reward_skill_per=0.08f;
-			StartCoroutine(mon_make3    ((float)1,1,(float)63,m_b002));
+			StartCoroutine(mon_make3    (1,1,63,m_b002));
 			follow_speed = 13;
 			exp = 160;
 		break;
 		case 5:
 			MapSetting(1);
-			StartCoroutine(make_new2  (2.5f,20,(float)0,ob_obs_004,mon3));
-			StartCoroutine(make_new1    ((float)3,40,(float)52,ob_obs_004,ob_obs_004));
-            StartCoroutine(mon_make_follow((float)6,18,(float)3,ob_fe01,ob_f01));
-            StartCoroutine(mon_make3    ((float)1,1,(float)63,m_b003));
+			StartCoroutine(make_new2  (2.5f,20,0,ob_obs_004,mon3));
+			StartCoroutine(make_new1    (3,40,52,ob_obs_004,ob_obs_004));
+            StartCoroutine(mon_make_follow(6,18,3,ob_fe01,ob_f01));
+            StartCoroutine(mon_make3    (1,1,63,m_b003));
             reward_skill_get=4;
 			reward_skill_per=0.07f;
 			follow_speed = 14;
@@ -195,8 +195,8 @@ public class monstermanager : MonoBehaviour {
 //제 2구역 몬스터 밭의 구간 맵 4 
 		case 6:
 			MapSetting(4);
-			StartCoroutine(make_new2  ((float)4,14,(float)0,ob_obs_004,mon5));
-			StartCoroutine(mon_make_follow((float)5,18,(float)3,ob_fe01,ob_f01));
+			StartCoroutine(make_new2  (4,14,0,ob_obs_004,mon5));
+			StartCoroutine(mon_make_follow(5,18,3,ob_fe01,ob_f01));
 			game.clear_time = 60;
 			game.just_run = true;
 			follow_speed = 15;
@@ -204,9 +204,9 @@ public class monstermanager : MonoBehaviour {
 		break;
 		case 7:
 			MapSetting(4);
-			StartCoroutine(make_new2  (3.5f,19,(float)0,ob_obs_004,mon4));
-			StartCoroutine(mon_make_follow( (float)5,30,(float)3,ob_fe01,ob_f01));
-			StartCoroutine(mon_make3    ((float)1,1,(float)70,m_b004));
+			StartCoroutine(make_new2  (3.5f,19,0,ob_obs_004,mon4));
+			StartCoroutine(mon_make_follow( 5,30,3,ob_fe01,ob_f01));
+			StartCoroutine(mon_make3    (1,1,70,m_b004));
 			reward_skill_get=5;
 			reward_skill_per=0.1f;
 			follow_speed = 15;
@@ -214,9 +214,9 @@ public class monstermanager : MonoBehaviour {
 		break;
 		case 8:
 			MapSetting(4);
-			StartCoroutine(make_new2  (4.0f,20,(float)0,ob_obs_004,mon1_bim));
-			StartCoroutine(mon_make_follow( (float)5,30,(float)3,ob_fe01,ob_f01));
-			StartCoroutine(mon_make3    ((float)1,1,(float)70,m_b005));
+			StartCoroutine(make_new2  (4.0f,20,0,ob_obs_004,mon1_bim));
+			StartCoroutine(mon_make_follow( 5,30,3,ob_fe01,ob_f01));
+			StartCoroutine(mon_make3    (1,1,70,m_b005));
 			reward_skill_get=6;
 			reward_skill_per=0.09f;
 			follow_speed = 16;
@@ -225,9 +225,9 @@ public class monstermanager : MonoBehaviour {
 		break;
 		case 9:
 			MapSetting(4);
-			StartCoroutine(make_new2  (4.5f,40,(float)0,ob_obs_004,mon1_bim));
-			StartCoroutine(mon_make_follow( (float)5,30,(float)3,ob_fe01,ob_f01));
-			StartCoroutine(mon_make3    ((float)1,1,(float)70,m_b006));
+			StartCoroutine(make_new2  (4.5f,40,0,ob_obs_004,mon1_bim));
+			StartCoroutine(mon_make_follow( 5,30,3,ob_fe01,ob_f01));
+			StartCoroutine(mon_make3    (1,1,70,m_b006));
 			reward_skill_get=7;
 			reward_skill_per=0.08f;
 			follow_speed = 17;
@@ -236,8 +236,8 @@ public class monstermanager : MonoBehaviour {
 //3구역 몬스터 밭의 구간 맵 3
 		case 10:
 			MapSetting(3);
-			StartCoroutine(make_new2  (3.5f,20,(float)0,ob_obs_004,mon1_bim));
-			StartCoroutine(mon_make_follow( (float)4,30,(float)3,ob_fe01,ob_f01));
+			StartCoroutine(make_new2  (3.5f,20,0,ob_obs_004,mon1_bim));
+			StartCoroutine(mon_make_follow( 4,30,3,ob_fe01,ob_f01));
 			game.clear_time = 60;
 			game.just_run = true;
 			follow_speed = 18;
@@ -245,9 +245,9 @@ public class monstermanager : MonoBehaviour {
 		break;
 		case 11:
 			MapSetting(3);
-			StartCoroutine(make_new2  (3.5f,40,(float)0,ob_obs_004,mon2_bim));
-			StartCoroutine(mon_make_follow(3.8f,30,(float)3,ob_fe01,ob_f01));
-			StartCoroutine(mon_make3    ((float)1,1,(float)50,m_b007));
+			StartCoroutine(make_new2  (3.5f,40,0,ob_obs_004,mon2_bim));
+			StartCoroutine(mon_make_follow(3.8f,30,3,ob_fe01,ob_f01));
+			StartCoroutine(mon_make3    (1,1,50,m_b007));
 			reward_skill_get=8;
 			reward_skill_per=0.14f;
 			follow_speed = 18;
@@ -255,9 +255,9 @@ public class monstermanager : MonoBehaviour {
 		break;
 		case 12:
 			MapSetting(3);
-			StartCoroutine(make_new2  (3.0f,40,(float)0,ob_obs_004,mon3_bim));
-			StartCoroutine(mon_make_follow( 3.5f,30,(float)3,ob_fe01,ob_f01));
-			StartCoroutine(mon_make3    ((float)1,1,(float)60,m_b008));
+			StartCoroutine(make_new2  (3.0f,40,0,ob_obs_004,mon3_bim));
+			StartCoroutine(mon_make_follow( 3.5f,30,3,ob_fe01,ob_f01));
+			StartCoroutine(mon_make3    (1,1,60,m_b008));
 			reward_skill_get=9;
 			reward_skill_per=0.12f;
 			follow_speed = 19;
@@ -265,9 +265,9 @@ public class monstermanager : MonoBehaviour {
 		break;
 		case 13:
 			MapSetting(3);
-			StartCoroutine(make_new2  (4.0f,40,(float)0,ob_obs_004,mon4_bim));
-			StartCoroutine(mon_make_follow( (float)3,40,(float)3,ob_fe01,ob_f01));
-			StartCoroutine(mon_make3    ((float)1,1,(float)80,m_b009));
+			StartCoroutine(make_new2  (4.0f,40,0,ob_obs_004,mon4_bim));
+			StartCoroutine(mon_make_follow( 3,40,3,ob_fe01,ob_f01));
+			StartCoroutine(mon_make3    (1,1,80,m_b009));
 			reward_skill_get=10;
 			reward_skill_per=0.1f;
 			follow_speed = 20;
@@ -276,8 +276,8 @@ public class monstermanager : MonoBehaviour {
 //4구역  
 		case 14:
 			MapSetting(5);
-			StartCoroutine(make_new2  (5.0f,40,(float)0,ob_obs_004,mon5));
-			StartCoroutine(mon_make_follow((float)4,40,(float)3,ob_fe01,ob_f02));
+			StartCoroutine(make_new2  (5.0f,40,0,ob_obs_004,mon5));
+			StartCoroutine(mon_make_follow(4,40,3,ob_fe01,ob_f02));
 			game.clear_time = 80;
 			game.just_run = true;
 			follow_speed = 22;
@@ -285,8 +285,8 @@ public class monstermanager : MonoBehaviour {
 		break;
 		case 15:
 			MapSetting(5);
-			StartCoroutine(make_new2  (4.0f,40,(float)0,ob_obs_004,mon5));
-			StartCoroutine(mon_make_follow( (float)3,40,(float)5,ob_fe01,ob_f02));
+			StartCoroutine(make_new2  (4.0f,40,0,ob_obs_004,mon5));
+			StartCoroutine(mon_make_follow( 3,40,5,ob_fe01,ob_f02));
 			game.clear_time = 90;
 			game.just_run = true;
 			follow_speed = 23;
@@ -294,8 +294,8 @@ public class monstermanager : MonoBehaviour {
 		break;
 		case 16:
 			MapSetting(5);
-			StartCoroutine(make_new2  (3.50f,40,(float)0,ob_obs_004,mon5));
-			StartCoroutine(mon_make_follow( (float)2.5f,40,(float)7,ob_fe01,ob_f02));
+			StartCoroutine(make_new2  (3.50f,40,0,ob_obs_004,mon5));
+			StartCoroutine(mon_make_follow( 2.5f,40,7,ob_fe01,ob_f02));
 			game.clear_time = 100;
 			game.just_run = true;
 			follow_speed = 24;
@@ -303,9 +303,9 @@ public class monstermanager : MonoBehaviour {
 		break;
 		case 17:
 			MapSetting(5);
-			StartCoroutine(make_new2  (3.5f,40,(float)0,ob_obs_004,mon5));
-			StartCoroutine(mon_make_follow( (float)3,40,(float)3,ob_fe01,ob_f02));
-			StartCoroutine(mon_make3    ((float)1,1,(float)80,m_b010));
+			StartCoroutine(make_new2  (3.5f,40,0,ob_obs_004,mon5));
+			StartCoroutine(mon_make_follow( 3,40,3,ob_fe01,ob_f02));
+			StartCoroutine(mon_make3    (1,1,80,m_b010));
 			reward_skill_get=11;
 			reward_skill_per=0.2f;
 			follow_speed = 25;
@@ -314,8 +314,8 @@ public class monstermanager : MonoBehaviour {
 //제 5구역 몬스터 밭의 구간 맵 6
 		case 18:
 			MapSetting(6);
-			StartCoroutine(make_new2  (4.1f,40,(float)0,ob_obs_004,mon6));
-			StartCoroutine(mon_make_follow(   (float)4,40,(float)0,ob_fe01,ob_f02));
+			StartCoroutine(make_new2  (4.1f,40,0,ob_obs_004,mon6));
+			StartCoroutine(mon_make_follow(   4,40,0,ob_fe01,ob_f02));
 			game.clear_time = 80;
 			game.just_run = true;
 			follow_speed = 22;
@@ -323,8 +323,8 @@ public class monstermanager : MonoBehaviour {
 		break;
 		case 19:
 			MapSetting(6);
-			StartCoroutine(make_new2  (4.1f,40,(float)0,ob_obs_004,mon5_bim));
-			StartCoroutine(mon_make_follow( 3.5f,40,(float)0,ob_fe01,ob_f02));
+			StartCoroutine(make_new2  (4.1f,40,0,ob_obs_004,mon5_bim));
+			StartCoroutine(mon_make_follow( 3.5f,40,0,ob_fe01,ob_f02));
 			game.clear_time = 80;
 			game.just_run = true;
 			follow_speed = 22;
@@ -332,10 +332,10 @@ public class monstermanager : MonoBehaviour {
 		break;
 		case 20:
 			MapSetting(6);
-			StartCoroutine(make_new2  (4.0f,10,(float)0,ob_obs_004,mon6));
-			StartCoroutine(make_new2  (4.0f,10,(float)44,ob_obs_004,mon5_bim));
-			StartCoroutine(mon_make_follow( (float)3,40,(float)0,ob_fe01,ob_f02));
-			StartCoroutine(mon_make3    ((float)1,1,(float)80,m_b011));
+			StartCoroutine(make_new2  (4.0f,10,0,ob_obs_004,mon6));
+			StartCoroutine(make_new2  (4.0f,10,44,ob_obs_004,mon5_bim));
+			StartCoroutine(mon_make_follow( 3,40,0,ob_fe01,ob_f02));
+			StartCoroutine(mon_make3    (1,1,80,m_b011));
 			reward_skill_get=12;
 			reward_skill_per=0.15f;
 			follow_speed = 22;
@@ -344,8 +344,8 @@ public class monstermanager : MonoBehaviour {
 // 6구역 몬스터 밭의 구간 맵 7
 		case 21:
 			MapSetting(7);
-			StartCoroutine(make_new2  (4.1f,40,(float)0,ob_obs_004,mon7));
-			StartCoroutine(mon_make_follow( (float)6,40,(float)0,ob_fe01,ob_f02));
+			StartCoroutine(make_new2  (4.1f,40,0,ob_obs_004,mon7));
+			StartCoroutine(mon_make_follow( 6,40,0,ob_fe01,ob_f02));
 			game.clear_time = 80;
 			game.just_run = true;
 			follow_speed = 22;
@@ -353,8 +353,8 @@ public class monstermanager : MonoBehaviour {
 		break;
 		case 22:
 			MapSetting(7);
-			StartCoroutine(make_new2  (3.1f,40,(float)0,ob_obs_004,mon7));
-			StartCoroutine(mon_make_follow( (float)4.5f,40,(float)0,ob_fe01,ob_f02));
+			StartCoroutine(make_new2  (3.1f,40,0,ob_obs_004,mon7));
+			StartCoroutine(mon_make_follow( 4.5f,40,0,ob_fe01,ob_f02));
 			game.clear_time = 80;
 			game.just_run = true;
 			follow_speed = 22;
@@ -362,9 +362,9 @@ public class monstermanager : MonoBehaviour {
 		break;
 		case 23:
 			MapSetting(7);
-			StartCoroutine(make_new2  (2.8f,40,(float)0,ob_obs_004,mon7));
-			StartCoroutine(mon_make_follow( (float)3.5f,40,(float)0,ob_fe01,ob_f02));
-			StartCoroutine(mon_make3    ((float)1,1,(float)80,m_b012));
+			StartCoroutine(make_new2  (2.8f,40,0,ob_obs_004,mon7));
+			StartCoroutine(mon_make_follow( 3.5f,40,0,ob_fe01,ob_f02));
+			StartCoroutine(mon_make3    (1,1,80,m_b012));
 			reward_skill_get=13;
 			reward_skill_per=0.18f;
 			follow_speed = 22;
@@ -373,7 +373,7 @@ public class monstermanager : MonoBehaviour {
 // 7구역 몬스터 밭의 구간 맵 8
 		case 24:
 			MapSetting(8);
-			StartCoroutine(mon_make_follow( (float)2,60,(float)0,ob_fe01,ob_f03));
+			StartCoroutine(mon_make_follow( 2,60,0,ob_fe01,ob_f03));
 			game.clear_time = 80;
 			game.just_run = true;
 			follow_speed = 22;
@@ -381,7 +381,7 @@ public class monstermanager : MonoBehaviour {
 		break;
 		case 25:
 			MapSetting(8);//맵설정 함수에 보내는 번호
-			StartCoroutine(mon_make_follow( 1.5f,60,(float)0,ob_fe01,ob_f03));
+			StartCoroutine(mon_make_follow( 1.5f,60,0,ob_fe01,ob_f03));
 			game.clear_time = 80;
 			game.just_run = true;
 			follow_speed = 22;
@@ -389,8 +389,8 @@ public class monstermanager : MonoBehaviour {
 		break;
 		case 26:
 			MapSetting(8);
-			StartCoroutine(mon_make_follow( 1.3f,70,(float)0,ob_fe01,ob_f03));
-			StartCoroutine(mon_make3    ((float)1,1,(float)80,m_b013));
+			StartCoroutine(mon_make_follow( 1.3f,70,0,ob_fe01,ob_f03));
+			StartCoroutine(mon_make3    (1,1,80,m_b013));
 			reward_skill_get=14;
 			reward_skill_per=0.14f;
 			follow_speed = 22;
@@ -399,18 +399,18 @@ public class monstermanager : MonoBehaviour {
 // 8구역 몬스터 밭의 구간 맵 9
 		case 27:
 			MapSetting(9);
-			StartCoroutine(make_new2  (4.1f,40,(float)0,ob_obs_004,mon6_bim));
-			StartCoroutine(mon_make_follow( (float)4,40,(float)0,ob_fe01,ob_f03));
+			StartCoroutine(make_new2  (4.1f,40,0,ob_obs_004,mon6_bim));
+			StartCoroutine(mon_make_follow( 4,40,0,ob_fe01,ob_f03));
 			game.clear_time = 80;
 			game.just_run = true;
-StartCoroutine(mon_make3    ((float)1,1,(float)90,m_b013));
+StartCoroutine(mon_make3    (1,1,90,m_b013));
 			follow_speed = 22;
 			exp = 520;
 		break;
 		case 28:
 			MapSetting(9);
-			StartCoroutine(make_new2  (4.1f,40,(float)0,ob_obs_004,mon6_bim));
-			StartCoroutine(mon_make_follow( 3.5f,40,(float)0,ob_fe01,ob_f03));
+			StartCoroutine(make_new2  (4.1f,40,0,ob_obs_004,mon6_bim));
+			StartCoroutine(mon_make_follow( 3.5f,40,0,ob_fe01,ob_f03));
 			game.clear_time = 80;
 			game.just_run = true;
 			follow_speed = 22;
@@ -418,10 +418,10 @@ StartCoroutine(mon_make3    ((float)1,1,(float)90,m_b013));
 		break;
 		case 29:
 			MapSetting(9);
-			StartCoroutine(make_new2  (4.0f,10,(float)0,ob_obs_004,mon7));
-			StartCoroutine(make_new2  (4.0f,10,(float)44,ob_obs_004,mon6_bim));
-			StartCoroutine(mon_make_follow( (float)3,40,(float)0,ob_fe01,ob_f03));
-			StartCoroutine(mon_make3    ((float)1,1,(float)80,m_b014));
+			StartCoroutine(make_new2  (4.0f,10,0,ob_obs_004,mon7));
+			StartCoroutine(make_new2  (4.0f,10,44,ob_obs_004,mon6_bim));
+			StartCoroutine(mon_make_follow( 3,40,0,ob_fe01,ob_f03));
+			StartCoroutine(mon_make3    (1,1,80,m_b014));
 			reward_skill_get=15;
 			reward_skill_per=0.10f;
 			follow_speed = 22;
@@ -430,9 +430,9 @@ StartCoroutine(mon_make3    ((float)1,1,(float)90,m_b013));
 //9구역 몬스터 밭의 구간 맵 1
 		case 30:
 			MapSetting(1);
-			StartCoroutine(make_new2  (4.3f,50,(float)0,ob_obs_004,mon8));
-			StartCoroutine(mon_make_follow( 4,100,(float)0,ob_fe01,ob_f03));
-			StartCoroutine(mon_make3    ((float)1,1,(float)160,m_b015));
+			StartCoroutine(make_new2  (4.3f,50,0,ob_obs_004,mon8));
+			StartCoroutine(mon_make_follow( 4,100,0,ob_fe01,ob_f03));
+			StartCoroutine(mon_make3    (1,1,160,m_b015));
 			follow_speed = 22;
 			reward_skill_get=16;
 			reward_skill_per=0.09f;
@@ -440,9 +440,9 @@ StartCoroutine(mon_make3    ((float)1,1,(float)90,m_b013));
 		break;
 		case 31:
 			MapSetting(1);
-			StartCoroutine(make_new2  (4.0f,50,(float)0,ob_obs_004,mon9));
-			StartCoroutine(mon_make_follow( 3.5f,100,(float)0,ob_fe01,ob_f03));
-			StartCoroutine(mon_make3    ((float)1,1,(float)180,m_b016));
+			StartCoroutine(make_new2  (4.0f,50,0,ob_obs_004,mon9));
+			StartCoroutine(mon_make_follow( 3.5f,100,0,ob_fe01,ob_f03));
+			StartCoroutine(mon_make3    (1,1,180,m_b016));
 			reward_skill_get=17;
 			reward_skill_per=0.08f;
 			follow_speed = 22;
@@ -450,9 +450,9 @@ StartCoroutine(mon_make3    ((float)1,1,(float)90,m_b013));
 		break;
 		case 32:
 			MapSetting(1);
-			StartCoroutine(make_new2  (3.4f,100,(float)0,ob_obs_004,mon10));
-			StartCoroutine(mon_make_follow( (float)3.4f,100,(float)0,ob_fe01,ob_f03));
-			StartCoroutine(mon_make3    ((float)1,1,(float)180,m_b017));
+			StartCoroutine(make_new2  (3.4f,100,0,ob_obs_004,mon10));
+			StartCoroutine(mon_make_follow( 3.4f,100,0,ob_fe01,ob_f03));
+			StartCoroutine(mon_make3    (1,1,180,m_b017));
 			reward_skill_get=18;
 			reward_skill_per=0.07f;
 			follow_speed = 22;
@@ -462,29 +462,29 @@ StartCoroutine(mon_make3    ((float)1,1,(float)90,m_b013));
 //몬스터의 왼쪽 오른 쪽에서 나오는 구간
 		case 33:
 			MapSetting(3);
-			StartCoroutine(make_new2  (5.0f,14,(float)0,ob_obs_005,mon11));
-			StartCoroutine(make_new2  (4.3f,60,(float)60,ob_obs_005,mon14));
-			StartCoroutine(mon_make_follow( 6.2f,100,(float)0,ob_fe01,ob_f04));
-			StartCoroutine(mon_make3    ((float)1,1,(float)160,m_b018));
+			StartCoroutine(make_new2  (5.0f,14,0,ob_obs_005,mon11));
+			StartCoroutine(make_new2  (4.3f,60,60,ob_obs_005,mon14));
+			StartCoroutine(mon_make_follow( 6.2f,100,0,ob_fe01,ob_f04));
+			StartCoroutine(mon_make3    (1,1,160,m_b018));
 			follow_speed = 22;
 			exp = 2500;
 		break;
 		case 34:
 			MapSetting(3);
-			StartCoroutine(make_new2  (4.5f,14,(float)0,ob_obs_005,mon12));
-			StartCoroutine(make_new2  (4.1f,60,(float)60,ob_obs_005,mon15));
-			StartCoroutine(mon_make3    ((float)1,1,(float)160,m_b019));
-			StartCoroutine(mon_make_follow( (float)5.2f,100,(float)0,ob_fe01,ob_f04));
+			StartCoroutine(make_new2  (4.5f,14,0,ob_obs_005,mon12));
+			StartCoroutine(make_new2  (4.1f,60,60,ob_obs_005,mon15));
+			StartCoroutine(mon_make3    (1,1,160,m_b019));
+			StartCoroutine(mon_make_follow( 5.2f,100,0,ob_fe01,ob_f04));
 			follow_speed = 22;
 			exp = 2700;
 			
 		break;
 		case 35:
 			MapSetting(3);
-			StartCoroutine(make_new2  (4.0f,14,(float)0,ob_obs_005,mon13));
-			StartCoroutine(make_new2  (3.7f,60,(float)60,ob_obs_005,mon16));
-			StartCoroutine(mon_make3    ((float)1,1,(float)160,m_b020));
-			StartCoroutine(mon_make_follow( (float)4.7f,100,(float)0,ob_fe01,ob_f04));
+			StartCoroutine(make_new2  (4.0f,14,0,ob_obs_005,mon13));
+			StartCoroutine(make_new2  (3.7f,60,60,ob_obs_005,mon16));
+			StartCoroutine(mon_make3    (1,1,160,m_b020));
+			StartCoroutine(mon_make_follow( 4.7f,100,0,ob_fe01,ob_f04));
 			follow_speed = 22;
 			exp = 3000;
 	break;
@@ -495,39 +495,39 @@ StartCoroutine(mon_make3    ((float)1,1,(float)90,m_b013));
 			reward_skill_get=8;
 			reward_skill_per=0.2f;
 			exp = 100;
-			StartCoroutine(mon_make3    ((float)1,1,(float)1,m_b007));
+			StartCoroutine(mon_make3    (1,1,1,m_b007));
 		break;
 		case 101:
 			MapSetting(4);
 			exp = 200;
 			reward_skill_get=9;
 			reward_skill_per=0.15f;
-			StartCoroutine(mon_make3    ((float)1,1,(float)1,m_b008));
+			StartCoroutine(mon_make3    (1,1,1,m_b008));
 		break;
 		case 102:
 			MapSetting(4);
 			exp = 300;
 			reward_skill_get=10;
 			reward_skill_per=0.1f;
-			StartCoroutine(mon_make3    ((float)1,1,(float)1,m_b009));
+			StartCoroutine(mon_make3    (1,1,1,m_b009));
 		break;
 		case 103:
 			MapSetting(4);
 			exp = 400;
 			reward_skill_get=11;
 			reward_skill_per=0.12f;
-			StartCoroutine(mon_make3    ((float)1,1,(float)1,m_b010));
+			StartCoroutine(mon_make3    (1,1,1,m_b010));
 		break;
 		case 104:
 			MapSetting(4);
 			exp = 500;
 			reward_skill_get=12;
 			reward_skill_per=0.1f;
-			StartCoroutine(mon_make3    ((float)1,1,(float)1 ,m_b011));
+			StartCoroutine(mon_make3    (1,1,1 ,m_b011));
 		break;
 		case 105:
 			MapSetting(4);
-			StartCoroutine(mon_make3    ((float)1,1,(float)1,m_b012));
+			StartCoroutine(mon_make3    (1,1,1,m_b012));
 			exp = 650;
 			reward_skill_get=13;
 			reward_skill_per=0.09f;
@@ -535,52 +535,52 @@ StartCoroutine(mon_make3    ((float)1,1,(float)90,m_b013));
 		break;
 		case 106:
 			MapSetting(4);
-			StartCoroutine(mon_make3    ((float)1,1,(float)1,m_b013));
+			StartCoroutine(mon_make3    (1,1,1,m_b013));
 			reward_skill_get=14;
 			reward_skill_per=0.07f;
 			exp = 700;
 		break;
 		case 107:
 			MapSetting(4);
-			StartCoroutine(mon_make3    ((float)1,1,(float)1,m_b014));
+			StartCoroutine(mon_make3    (1,1,1,m_b014));
 			reward_skill_get=15;
 			reward_skill_per=0.05f;
 			exp = 800;
 		break;
 		case 108:
 			MapSetting(4);
-			StartCoroutine(mon_make3    ((float)1,1,(float)1,m_b015));
+			StartCoroutine(mon_make3    (1,1,1,m_b015));
 			reward_skill_get=16;
 			reward_skill_per=0.04f;
 			exp = 900;
 		break;
 		case 109:
 			MapSetting(4);
-			StartCoroutine(mon_make3    ((float)1,1,(float)1,m_b016));
+			StartCoroutine(mon_make3    (1,1,1,m_b016));
 			reward_skill_get=17;
 			reward_skill_per=0.03f;
 			exp = 1000;
 		break;
 		case 110:
 			MapSetting(4);
-			StartCoroutine(mon_make3    ((float)1,1,(float)1,m_b017));
+			StartCoroutine(mon_make3    (1,1,1,m_b017));
 			reward_skill_get=18;
 			reward_skill_per=0.02f;
 			exp = 1200;
 		break;
 		case 111:
 			MapSetting(4);
-			StartCoroutine(mon_make3    ((float)1,1,(float)1,m_b018));
+			StartCoroutine(mon_make3    (1,1,1,m_b018));
 			exp = 1400;
 		break;
 		case 112:
 			MapSetting(4);
-			StartCoroutine(mon_make3    ((float)1,1,(float)1,m_b019));
+			StartCoroutine(mon_make3    (1,1,1,m_b019));
 			exp = 1500;
 		break;
 		case 113:
 			MapSetting(4);
-			StartCoroutine(mon_make3    ((float)1,1,(float)1,m_b020));
+			StartCoroutine(mon_make3    (1,1,1,m_b020));
 			exp = 1600;
 		break;
 
