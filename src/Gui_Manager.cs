@@ -13,7 +13,6 @@ public class Gui_Manager : MonoBehaviour
     }
     void Update()
     {
-        bool a= true;
         if (game.game_state == 5)
         {
             ob1.SetActive(true);
@@ -36,7 +35,7 @@ public class Gui_Manager : MonoBehaviour
             ob2.SetActive(false);
             ob3.SetActive(false);
             game_clear.SetActive(true);
-            if (clear_check == a)
+            if (clear_check == true)
                 clear_check = false;   
         }
     }

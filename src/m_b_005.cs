@@ -98,9 +98,8 @@ public class m_b_005 : MonoBehaviour {
 	}
 
 	public virtual IEnumerator fire_bim() {
-		bool on = true;
 		for(int i=0;i<2000;i++) {
-			if((game.game_state == 0) && (fire_true == on)) {
+			if((game.game_state == 0) && (fire_true == true)) {
 				Instantiate(fire_bim1, gameObject.transform.position + new Vector3(0, 0, 0), transform.rotation);
 			}
 			yield return new WaitForSeconds(0.5f);

@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class monster_vitalbar : MonoBehaviour {
 
-	private UISlider silder;
+	private UISlider slider;
 	private int hp_int;
 	public int hp_max;
 	private float hp_float;
@@ -10,7 +10,7 @@ public class monster_vitalbar : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 
-		silder =GetComponent<UISlider>();
+		slider =GetComponent<UISlider>();
 
 
 	}
@@ -21,11 +21,11 @@ public class monster_vitalbar : MonoBehaviour {
 		{
 			hp_float=1f/hp_max;
 			health_int = (int)( hp_int*hp_float*100f);
-			silder.sliderValue =health_int*0.01f;		
+			slider.sliderValue =health_int*0.01f;		
 		}
 		if(hp_int<0)
 		{
-			silder.sliderValue =0;
+			slider.sliderValue =0;
 		}
 		
 				

@@ -591,8 +591,7 @@ StartCoroutine(mon_make3    (1,1,90,m_b013));
 	//위는 몬스터가 나오는 구간
 
 	public void Update(){
-		bool get = true;
-		if(game.game_state==7&&one_get_skill==get){
+		if(game.game_state==7&&one_get_skill==true){
 			skill_get_1(reward_skill_per,reward_skill_get);	//몬스터가 준 스킬 받아오는 곳	
 			one_get_skill = false;
 		}
@@ -804,9 +803,8 @@ StartCoroutine(mon_make3    (1,1,90,m_b013));
 	}
 	public void skill_get_1(float get_persent,int skill_number){
 		//몬스터가 보상으로 주는 스킬 받는 곳
-		bool ww = true;
-		float ww2 = Random.Range(0.0f,1.0f);
-		if(ww2<get_persent){
+		float chance = Random.Range(0.0f,1.0f);
+		if(chance<get_persent){
 			switch(skill_number){
 			case 1:reward_skill_001.active = true;break;
 			case 2:reward_skill_002.active = true;break;

@@ -40,8 +40,8 @@ public class nomal_attack : MonoBehaviour
 	public GameObject player_ob;
 	
 	// pass check
-	private int passsword;
-	private int passsword_max;
+	private int pass;
+	private int pass_max;
 	
 	// normal_attack
 	public GameObject[] weapon;

@@ -11,9 +11,9 @@ public class rotation_ob : MonoBehaviour
 	public virtual void Start()
 	{
 		// ob rotate x y z
-		Quaternion ngguilocalRotation = transform.rotation;
-		ngguilocalRotation.eulerAngles = new Vector3(r_x, r_y, r_z);
-		transform.rotation = ngguilocalRotation;
+		Quaternion rotation = transform.rotation;
+		rotation.eulerAngles = new Vector3(r_x, r_y, r_z);
+		transform.rotation = rotation;
 	}
 	
 	public virtual void Update()
