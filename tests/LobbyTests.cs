@@ -106,7 +106,7 @@ public class LobbyTests : GameTest
 		Assert.Equal("7%", critical.label.text);
 	}
 
-	// Jobs 11 and 18: +100 exp lands in the current character's entry of the exp array.
+	// lvupbutton: +100 exp lands in the current character's entry of the exp array.
 	[Fact]
 	public void LevelAndExpComeFromTheExpArray()
 	{
@@ -205,7 +205,7 @@ public class LobbyTests : GameTest
 		Assert.Equal(8, PlayerPrefs.GetInt("party1"));
 	}
 
-	// Job 15, with the power bar reading the upgrade's level.
+	// Power upgrade, with the power bar reading the upgrade's level.
 	[Fact]
 	public void PowerUpgradeCostsLevelSquaredTimes70()
 	{

@@ -4,7 +4,7 @@ using Xunit;
 
 public class OptionsAndShopTests : GameTest
 {
-	// Job 25: clicks on the option buttons store the preferences; Option highlights the chosen ones.
+	// Clicks on the option buttons store the preferences; Option highlights the chosen ones.
 	[Fact]
 	public void OptionButtonsStoreThePreferencesAndOptionHighlightsThem()
 	{
@@ -32,7 +32,7 @@ public class OptionsAndShopTests : GameTest
 		Assert.Equal(0, PlayerPrefs.GetInt("soundonoff"));
 	}
 
-	// Job 26: each gem button asks the store for its product; the billing stand-in answers unpaid.
+	// Each gem button asks the store for its product; the billing stand-in answers unpaid.
 	[Fact]
 	public void GemButtonsAskTheStoreAndNothingIsGranted()
 	{
