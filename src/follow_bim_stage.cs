@@ -26,10 +26,9 @@ public class follow_bim_stage : MonoBehaviour {
         }
         else
         {
-            var vec = 0;
-            var vec2 = rigidbody.velocity;
-            vec2.z = vec;
-            rigidbody.velocity = vec2;
+            var velocity = rigidbody.velocity;
+            velocity.z = 0;
+            rigidbody.velocity = velocity;
         }
 	    if (game.game_state == 1 || game.game_state == 7)
 	        Destroy(gameObject);

@@ -38,27 +38,24 @@ public class m_b_000 : MonoBehaviour
 	        {
 	            if (transform.position.z > 12)
 	            {
-	                var vec = -10;
-	                var vec2 = rigidbody.velocity;
-	                vec2.z = vec;
-	                rigidbody.velocity = vec2;
+	                var velocity = rigidbody.velocity;
+	                velocity.z = -10;
+	                rigidbody.velocity = velocity;
 	            }
 	            else
 	            {
-	                var vec = 0;
-	                var vec2 = rigidbody.velocity;
-	                vec2.z = vec;
-	                rigidbody.velocity = vec2;
+	                var velocity = rigidbody.velocity;
+	                velocity.z = 0;
+	                rigidbody.velocity = velocity;
 	                case_monsterbird = 1;
 	            }
 	        }
 	        else if(case_monsterbird==1)
             {
                 Vector3 vec = (player.player_ob.transform.position - gameObject.transform.position).normalized;
-                var vec2 = 10 * vec.x;
-                var vec3 = rigidbody.velocity;
-                vec3.x = vec2;
-                rigidbody.velocity = vec3;
+                var velocity = rigidbody.velocity;
+                velocity.x = 10 * vec.x;
+                rigidbody.velocity = velocity;
                   exp_time = exp_time + Time.deltaTime;
                 if (exp_time > 4f)
                 {

@@ -27,10 +27,9 @@ public class m_b_000_bim : MonoBehaviour {
         }
         else
         {
-            var vec = 0;
-            var vec2 = rigidbody.velocity;
-            vec2.z = vec;
-            rigidbody.velocity = vec2;
+            var velocity = rigidbody.velocity;
+            velocity.z = 0;
+            rigidbody.velocity = velocity;
         }
 	    if (game.game_state == 1 || game.game_state == 7)
 	        Destroy(gameObject);
