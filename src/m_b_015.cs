@@ -79,11 +79,7 @@ public class m_b_015 : MonoBehaviour
                 thisob.animation.Play("death");
                 die = true;
                 game.game_state = 7;
-                Vector3 velocity = rigidbody.velocity;
-                velocity.x = 0;
-                velocity.y = 0;
-                velocity.z = 0;
-                rigidbody.velocity = velocity;
+                rigidbody.velocity = new Vector3(0f, 0f, 0f);
             }
         }
     }
